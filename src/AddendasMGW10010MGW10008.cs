@@ -3,6 +3,12 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Xml.Serialization;
+using Reportes;
+using SDKCFDIXML;
+using Saint.RHNET.NOM10020.Reporting.REPORTES.Addendas;
+using AddendasDocumentosElectronicos;
+using Reporting.EDocument;
+using Reporting.AddendaCFD3_3Clientes;
 
 [Serializable()]
 [GeneratedCode("xsd", "4.0.30319.1")]

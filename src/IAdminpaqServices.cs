@@ -1,3 +1,4 @@
+namespace Dalriren.Com.Loader.Adminpaq {
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
 [System.ServiceModel.ServiceContractAttribute(ConfigurationName="IAdminpaqServices")]
 public interface IAdminpaqServices {
@@ -649,4 +650,5 @@ public interface IAdminpaqServices {
 
     [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IAdminpaqServices/Refrescar", ReplyAction="http://tempuri.org/IAdminpaqServices/RefrescarResponse")]
     Dalriren.Com.Loader.Adminpaq.ResponseBufITabla Refrescar(string aInstancia,  string aBufferRegistro, int aBOF, int aEOF, int aIndiceIT, int aRetorno);
+}
 }

@@ -7,7 +7,6 @@ namespace Reporting.Com.Reporting {
 	using DalrirenEntities;
 	using DalrirenEntities.Sessions;
 	using DalrirenReferences;
-	using DalrirenEntities.Documents;
 	using System.Configuration;
 
 	internal class AddendaDAO {

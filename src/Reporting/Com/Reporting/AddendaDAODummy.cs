@@ -11,6 +11,8 @@ using System.Xml;
 using System.Xml.Serialization;
 using Microsoft.Win32;
 using DalrirenReferences;
+using SDKCFDIXML;
+using Docs.Reporting;
 
 
 namespace Reporting.Com.Reporting

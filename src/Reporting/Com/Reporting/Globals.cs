@@ -68,9 +68,4 @@ namespace Reporting.Com.Reporting
             }
         }
     }
-
-    class Session
-    {
-        public string id;
-    }
 }

@@ -4,7 +4,6 @@ namespace Reporting.Com.Reporting
     using System.Collections.Generic;
     using DalrirenEntities.Sessions;
     using System.Xml;
-    using Actions;
     using System.Configuration;
     using System.IO;
 

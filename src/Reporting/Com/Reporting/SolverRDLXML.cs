@@ -2,8 +2,6 @@ using System;
 using System.IO;
 using System.Collections.Generic;
 using System.IO.Compression;
-using SolverMuni;
-using internalreports;
 using System.Xml;
 using DalrirenEntities.Sessions;
 using System.Linq;
@@ -21,6 +19,7 @@ namespace Reporting.Com.Reporting
         int idDoctoSolver;
         DalrirenEntities.Sessions.Session sessionSolver;
         Dictionary<string, string> totales;
+        static System.Collections.Concurrent.ConcurrentDictionary<string, XmlDocument> diccionariosTraduccionConcurrent = new System.Collections.Concurrent.ConcurrentDictionary<string, XmlDocument>();
 
         /// <summary>
         /// Writes b as lines, splitting on '⌂', to CAC_&lt;a&gt;.txt, but only if the \cac\ folder

@@ -1,0 +1,124 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.ServiceModel;
+using System.Threading;
+using System.Xml.Linq;
+using Reporting;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Reporting.Tests
+{
+    /// <summary>
+    /// Starts the service as its start command does (mono, MONO_IOMAP=all, run from its Data
+    /// folder), on a copy of the shipped Data folder and on a free port of 127.0.0.1.
+    /// </summary>
+    public sealed class ServiceFixture : IDisposable
+    {
+        public readonly string Data;
+        private readonly string root;
+        private readonly string address;
+        private readonly Process service;
+
+        public ServiceFixture()
+        {
+            string repo = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(repo, "src", "Reporting", "App.config")))
+            {
+                repo = Path.GetDirectoryName(repo.TrimEnd(Path.DirectorySeparatorChar));
+            }
+            root = Path.Combine(Path.GetTempPath(), "reporting-tests-" + Guid.NewGuid().ToString("N"));
+            Data = Path.Combine(root, "Data");
+            Copy(Path.Combine(repo, "src", "Reporting", "Data"), Data);
+            string bin = Path.Combine(root, "bin");
+            Directory.CreateDirectory(bin);
+            File.Copy(typeof(IReportingServices).Assembly.Location, Path.Combine(bin, "Reporting.exe"));
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            address = "http://127.0.0.1:" + port + "/ReportingServices";
+            File.WriteAllText(Path.Combine(bin, "Reporting.exe.config"), File.ReadAllText(Path.Combine(repo, "src", "Reporting", "App.config"))
+                .Replace("{Data}", Data).Replace("http://127.0.0.1:8733/", "http://127.0.0.1:" + port + "/"));
+            ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Path.Combine(bin, "Reporting.exe") + "\"")
+            {
+                WorkingDirectory = Data,
+                UseShellExecute = false,
+                RedirectStandardOutput = true
+            };
+            start.EnvironmentVariables["MONO_IOMAP"] = "all";
+            service = Process.Start(start);
+            service.StandardOutput.ReadLine();
+            for (int i = 0; ; i++)
+            {
+                try
+                {
+                    Client().Ping("x");
+                    break;
+                }
+                catch (CommunicationException) when (i < 100)
+                {
+                    Thread.Sleep(300);
+                }
+            }
+        }
+
+        private static void Copy(string from, string to)
+        {
+            Directory.CreateDirectory(to);
+            foreach (string file in Directory.GetFiles(from))
+            {
+                File.Copy(file, Path.Combine(to, Path.GetFileName(file)));
+            }
+            foreach (string folder in Directory.GetDirectories(from))
+            {
+                Copy(folder, Path.Combine(to, Path.GetFileName(folder)));
+            }
+        }
+
+        public IReportingServices Client()
+        {
+            BasicHttpBinding binding = new BasicHttpBinding() { MaxReceivedMessageSize = 67108864 };
+            binding.ReaderQuotas.MaxStringContentLength = 67108864;
+            return new ChannelFactory<IReportingServices>(binding, new EndpointAddress(address)).CreateChannel();
+        }
+
+        /// <summary>
+        /// Adds a session to the sessions file of the session stand-in.
+        /// </summary>
+        public void AddSession(string guid, string type, string companyPath)
+        {
+            string file = Path.Combine(Data, "Sesiones.xml");
+            XDocument sessions = XDocument.Load(file);
+            sessions.Root.Add(new XElement("Session", new XAttribute("guid", guid), new XAttribute("type", type), new XAttribute("CompanyPath", companyPath)));
+            sessions.Save(file);
+        }
+
+        /// <summary>
+        /// Stores a document of Data/ of the tests under a new document guid, which it returns.
+        /// </summary>
+        public string Store(string testFile)
+        {
+            string guid = Guid.NewGuid().ToString();
+            Directory.CreateDirectory(Path.Combine(Data, "AlmacenDigital"));
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", testFile), Path.Combine(Data, "AlmacenDigital", guid + ".xml"));
+            return guid;
+        }
+
+        public void Dispose()
+        {
+            service.Kill();
+            service.WaitForExit();
+            Directory.Delete(root, true);
+        }
+    }
+
+    [CollectionDefinition("service")]
+    public class ServiceCollection : ICollectionFixture<ServiceFixture>
+    {
+    }
+}
