@@ -35,7 +35,7 @@ namespace Reporting.Tests
         {
             IReportingServices client = service.Client();
             Assert.True(client.SetReporte("s", "Modulo.rdl", "<Report>4</Report>", 4));
-            Assert.Equal(new[] { "Modulo.rdl" }, client.GetReportes(4).Select(f => f.Name));
+            Assert.Equal(new[] { "Modulo.rdl", "Plantilla_Generica_CFDI.rdl" }, client.GetReportes(4).Select(f => f.Name).OrderBy(n => n));
             Assert.Equal("<Report>4</Report>", client.GetReporte("s", "Modulo.rdl", 4));
             Assert.DoesNotContain("Modulo.rdl", client.GetReports().Select(f => f.Name));
             Assert.True(client.SetReport("s", "Nuevo.rdl", "<Report/>"));

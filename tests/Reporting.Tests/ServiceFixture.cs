@@ -33,7 +33,9 @@ namespace Reporting.Tests
             }
             root = Path.Combine(Path.GetTempPath(), "reporting-tests-" + Guid.NewGuid().ToString("N"));
             Data = Path.Combine(root, "Data");
-            Copy(Path.Combine(repo, "src", "Reporting", "Data"), Data);
+            Directory.CreateDirectory(root);
+            // cp -a keeps the links of the module folders.
+            Process.Start("cp", "-a \"" + Path.Combine(repo, "src", "Reporting", "Data") + "\" \"" + Data + "\"").WaitForExit();
             string bin = Path.Combine(root, "bin");
             Directory.CreateDirectory(bin);
             File.Copy(typeof(IReportingServices).Assembly.Location, Path.Combine(bin, "Reporting.exe"));
@@ -64,19 +66,6 @@ namespace Reporting.Tests
                 {
                     Thread.Sleep(300);
                 }
-            }
-        }
-
-        private static void Copy(string from, string to)
-        {
-            Directory.CreateDirectory(to);
-            foreach (string file in Directory.GetFiles(from))
-            {
-                File.Copy(file, Path.Combine(to, Path.GetFileName(file)));
-            }
-            foreach (string folder in Directory.GetDirectories(from))
-            {
-                Copy(folder, Path.Combine(to, Path.GetFileName(folder)));
             }
         }
 
