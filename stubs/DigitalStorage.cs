@@ -3,7 +3,9 @@
 // setting.
 using System;
 using System.Configuration;
+using System.Globalization;
 using System.IO;
+using System.Xml;
 
 namespace DalrirenReferences.DigitalStorageServices
 {
@@ -32,13 +34,50 @@ namespace DalrirenReferences.DigitalStorageServices
             return File.ReadAllText(Path.Combine(ConfigurationManager.AppSettings["DigitalStoragePath"], documentGuid + ".xml"));
         }
 
+        /// <summary>
+        /// The payroll metadata of a stored receipt: the period dates of its Nomina complement and
+        /// the receipt's total; the year, period and salary type where the document stores them
+        /// (attributes Ejercicio, NumeroPeriodo and TipoSalario, e.g. in its Addenda).
+        /// </summary>
         public AdditionalNominas GetMetadataAppNominas(string sessionGuid, string documentGuid)
         {
-            return new AdditionalNominas();
+            XmlDocument document = new XmlDocument();
+            document.LoadXml(GetXMLDocument(sessionGuid, documentGuid));
+            XmlNode nomina = document.SelectSingleNode("/*/*[local-name()='Complemento']/*[local-name()='Nomina']");
+            AdditionalNominas metadata = new AdditionalNominas()
+            {
+                StartPeriodDate = DateTime.Parse(Value(nomina, "FechaInicialPago"), CultureInfo.InvariantCulture),
+                EndPeriodDate = DateTime.Parse(Value(nomina, "FechaFinalPago"), CultureInfo.InvariantCulture),
+                TotalPayroll = decimal.Parse(Value(document.DocumentElement, "Total"), CultureInfo.InvariantCulture)
+            };
+            XmlNode stored = document.SelectSingleNode("//@*[local-name()='Ejercicio']");
+            metadata.Year = stored == null ? 0 : int.Parse(stored.Value);
+            stored = document.SelectSingleNode("//@*[local-name()='NumeroPeriodo']");
+            metadata.Period = stored == null ? 0 : int.Parse(stored.Value);
+            stored = document.SelectSingleNode("//@*[local-name()='TipoSalario']");
+            metadata.SalaryType = stored == null ? (int?)null : int.Parse(stored.Value);
+            return metadata;
         }
 
         /// <summary>
-        /// The metadata of one application for a stored document; null when there is none.
+        /// The attribute of the given name in any case (payroll 1.1 and 1.2, CFDI 3.2 and 3.3,
+        /// stamp 1.0 and 1.1), or "".
+        /// </summary>
+        internal static string Value(XmlNode node, string name)
+        {
+            foreach (XmlAttribute attribute in node.Attributes)
+            {
+                if (string.Equals(attribute.LocalName, name, StringComparison.OrdinalIgnoreCase))
+                {
+                    return attribute.Value;
+                }
+            }
+            return "";
+        }
+
+        /// <summary>
+        /// The metadata of one application for a stored document; null when there is none (no
+        /// payroll in it, or no such document).
         /// </summary>
         public AdditionalNominas GetMetadataApp(string sessionGuid, string documentGuid, MetadataAppType type)
         {

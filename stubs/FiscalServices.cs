@@ -36,7 +36,7 @@ namespace DalrirenReferences.FiscalServices
                 }
                 foreach (string name in new[] { "version", "UUID", "FechaTimbrado", "RfcProvCertif", "selloCFD", "noCertificadoSAT" })
                 {
-                    string value = Value(stamp, name);
+                    string value = DigitalStorageClient.Value(stamp, name);
                     if (value != "" || name != "RfcProvCertif")
                     {
                         values.Add(value);
@@ -58,21 +58,6 @@ namespace DalrirenReferences.FiscalServices
                 }
             }
             return "||" + string.Join("|", values) + "||";
-        }
-
-        /// <summary>
-        /// The attribute of the given name in any case ("version" of stamp 1.0, "Version" of 1.1).
-        /// </summary>
-        private static string Value(XmlElement node, string name)
-        {
-            foreach (XmlAttribute attribute in node.Attributes)
-            {
-                if (string.Equals(attribute.LocalName, name, System.StringComparison.OrdinalIgnoreCase))
-                {
-                    return attribute.Value;
-                }
-            }
-            return "";
         }
     }
 }

@@ -16,13 +16,6 @@ namespace Reporting.Tests
             this.service = service;
         }
 
-        private string Session(string type)
-        {
-            string guid = Guid.NewGuid().ToString();
-            service.AddSession(guid, type, @"C:\Compac\Empresas\adDEMO");
-            return guid;
-        }
-
         private static int QrWidth(AddendasMGW10010MGW10008 header)
         {
             using (Image image = Image.FromStream(new MemoryStream(Convert.FromBase64String(header.Imagenes.E_CBB))))
@@ -34,7 +27,7 @@ namespace Reporting.Tests
         [Fact]
         public void ReportsAStampedCfdi33()
         {
-            Addendas report = service.Client().GetDataReport(Session("Contabilidad"), "", "", service.Store("Cfdi33.xml"));
+            Addendas report = service.Client().GetDataReport(service.Session("Contabilidad"), "", "", service.Store("Cfdi33.xml"));
 
             AddendasMGW10010MGW10008 header = report.MGW10010[0].MGW10008;
             Assert.Equal(new[] { "3.3", "A", "1021", "2021-03-15T10:20:30", "6F1B2A3C-4D5E-4F60-8A9B-0C1D2E3F4A5B", "30001000000400002434" },
@@ -59,7 +52,7 @@ namespace Reporting.Tests
         [Fact]
         public void ReportsAStampedCfdi40()
         {
-            Addendas report = service.Client().GetDataReport(Session("Comercial"), "", "", service.Store("Cfdi40.xml"));
+            Addendas report = service.Client().GetDataReport(service.Session("Comercial"), "", "", service.Store("Cfdi40.xml"));
 
             AddendasMGW10010MGW10008 header = report.MGW10010[0].MGW10008;
             Assert.Equal(new[] { "4.0", "F", "77", "A1B2C3D4-E5F6-4A7B-8C9D-0E1F2A3B4C5D" },
@@ -76,7 +69,7 @@ namespace Reporting.Tests
         [Fact]
         public void MarksTheDocumentInvalidCopiedAndCancelled()
         {
-            string session = Session("Comercial");
+            string session = service.Session("Comercial");
             string document = service.Store("Cfdi33.xml");
             IReportingServices client = service.Client();
 

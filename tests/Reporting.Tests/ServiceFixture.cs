@@ -77,14 +77,17 @@ namespace Reporting.Tests
         }
 
         /// <summary>
-        /// Adds a session to the sessions file of the session stand-in.
+        /// Adds a session of the given application type to the sessions file of the session
+        /// stand-in, and returns its guid.
         /// </summary>
-        public void AddSession(string guid, string type, string companyPath)
+        public string Session(string type, string companyPath = @"C:\Compac\Empresas\adDEMO")
         {
+            string guid = Guid.NewGuid().ToString();
             string file = Path.Combine(Data, "Sesiones.xml");
             XDocument sessions = XDocument.Load(file);
             sessions.Root.Add(new XElement("Session", new XAttribute("guid", guid), new XAttribute("type", type), new XAttribute("CompanyPath", companyPath)));
             sessions.Save(file);
+            return guid;
         }
 
         /// <summary>

@@ -144,7 +144,7 @@
   </xsl:template>
 
   <!-- The sum of the amounts of the taxes of $of whose code is one of $codes, and the rate of the
-       first of them. -->
+       first of them that has one. -->
   <xsl:template name="tax">
     <xsl:param name="of"/>
     <xsl:param name="codes"/>
@@ -153,7 +153,9 @@
     <xsl:variable name="these" select="$of[contains($codes, concat('|', @*[translate(local-name(), $lower, $upper) = 'IMPUESTO'], '|'))]"/>
     <xsl:if test="$these">
       <xsl:attribute name="{$amount}"><xsl:value-of select="sum($these/@*[translate(local-name(), $lower, $upper) = 'IMPORTE'])"/></xsl:attribute>
-      <xsl:attribute name="{$rate}"><xsl:value-of select="$these[1]/@*[translate(local-name(), $lower, $upper) = 'TASAOCUOTA' or translate(local-name(), $lower, $upper) = 'TASA']"/></xsl:attribute>
+      <xsl:for-each select="$these[1]/@*[translate(local-name(), $lower, $upper) = 'TASAOCUOTA' or translate(local-name(), $lower, $upper) = 'TASA']">
+        <xsl:attribute name="{$rate}"><xsl:value-of select="."/></xsl:attribute>
+      </xsl:for-each>
     </xsl:if>
   </xsl:template>
 
