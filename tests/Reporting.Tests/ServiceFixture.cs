@@ -91,13 +91,15 @@ namespace Reporting.Tests
         }
 
         /// <summary>
-        /// Stores a document of Data/ of the tests under a new document guid, which it returns.
+        /// Stores a document of Data/ of the tests, changed by edit if given, under a new
+        /// document guid, which it returns.
         /// </summary>
-        public string Store(string testFile)
+        public string Store(string testFile, Func<string, string> edit = null)
         {
             string guid = Guid.NewGuid().ToString();
+            string text = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", testFile));
             Directory.CreateDirectory(Path.Combine(Data, "AlmacenDigital"));
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", testFile), Path.Combine(Data, "AlmacenDigital", guid + ".xml"));
+            File.WriteAllText(Path.Combine(Data, "AlmacenDigital", guid + ".xml"), edit == null ? text : edit(text));
             return guid;
         }
 

@@ -1,0 +1,41 @@
+<?xml version="1.0" encoding="utf-8"?>
+<!-- A trial balance (Balanza) into Addendas: the file's header in
+     CFDBALANZA/@BALANZA_ENCABEZADO of the first row's MGW10008, and one MGW10010 row per
+     account (Ctas) in CFDCONCEPTOS. Each value is the text "Name:value, ..." of the attributes
+     of its node (seal and certificate left out). Nodes are matched by local name, so versions
+     1.1 and 1.3 both fit. -->
+<xsl:stylesheet version="1.0" xmlns:xsl="http://www.w3.org/1999/XSL/Transform" xmlns="http://tempuri.org/XMLSchema.xsd">
+  <xsl:output method="xml" encoding="utf-8"/>
+
+  <xsl:template match="/">
+    <xsl:variable name="rows" select="/*/*[local-name()='Ctas']"/>
+    <Addendas>
+      <xsl:for-each select="$rows | /*[not($rows)]">
+        <MGW10010>
+          <MGW10008>
+            <xsl:if test="position() = 1">
+              <CFDBALANZA>
+                <xsl:attribute name="BALANZA_ENCABEZADO"><xsl:call-template name="text"><xsl:with-param name="of" select="/*"/></xsl:call-template></xsl:attribute>
+              </CFDBALANZA>
+            </xsl:if>
+          </MGW10008>
+          <xsl:if test="$rows">
+            <CFDCONCEPTOS>
+              <xsl:attribute name="BALANZA_DETALLE"><xsl:call-template name="text"><xsl:with-param name="of" select="."/></xsl:call-template></xsl:attribute>
+            </CFDCONCEPTOS>
+          </xsl:if>
+        </MGW10010>
+      </xsl:for-each>
+    </Addendas>
+  </xsl:template>
+
+  <!-- The attributes of $of as one text, "Name:value, Name:value", in document order; a comma
+       inside a value becomes a cedilla, as the formatted lines of the reports have it. -->
+  <xsl:template name="text">
+    <xsl:param name="of"/>
+    <xsl:for-each select="$of/@*[not(local-name() = 'schemaLocation' or local-name() = 'Sello' or local-name() = 'Certificado')]">
+      <xsl:if test="position() &gt; 1">, </xsl:if>
+      <xsl:value-of select="concat(local-name(), ':', translate(., ',', '&#184;'))"/>
+    </xsl:for-each>
+  </xsl:template>
+</xsl:stylesheet>

@@ -1,0 +1,49 @@
+<?xml version="1.0" encoding="utf-8"?>
+<!-- A policies file (Polizas) into Addendas: the file's header in CFDPOLIZAS/@POLIZASENCABEZADO
+     of the first row's MGW10008, and one MGW10010 row per transaction (Transaccion) with its
+     vouchers and payments, the policy (Poliza) on the row of its first transaction in
+     CFDCONCEPTOS. Each value is the text "Name:value, ..." of the attributes of its node (seal
+     and certificate left out). Nodes are matched by local name, so versions 1.1 and 1.3 both
+     fit. -->
+<xsl:stylesheet version="1.0" xmlns:xsl="http://www.w3.org/1999/XSL/Transform" xmlns="http://tempuri.org/XMLSchema.xsd">
+  <xsl:output method="xml" encoding="utf-8"/>
+
+  <xsl:template match="/">
+    <xsl:variable name="rows" select="/*/*[local-name()='Poliza']/*[local-name()='Transaccion'] | /*/*[local-name()='Poliza'][not(*[local-name()='Transaccion'])]"/>
+    <Addendas>
+      <xsl:for-each select="$rows | /*[not($rows)]">
+        <MGW10010>
+          <MGW10008>
+            <xsl:if test="position() = 1">
+              <CFDPOLIZAS>
+                <xsl:attribute name="POLIZASENCABEZADO"><xsl:call-template name="text"><xsl:with-param name="of" select="/*"/></xsl:call-template></xsl:attribute>
+              </CFDPOLIZAS>
+            </xsl:if>
+          </MGW10008>
+          <xsl:if test="$rows">
+            <CFDCONCEPTOS>
+              <xsl:if test="not(preceding-sibling::*[local-name()='Transaccion'])"><xsl:attribute name="POLIZADETALLE"><xsl:call-template name="text"><xsl:with-param name="of" select="ancestor-or-self::*[local-name()='Poliza']"/></xsl:call-template></xsl:attribute></xsl:if>
+              <xsl:if test="local-name() = 'Transaccion'"><xsl:attribute name="TRANSACCION"><xsl:call-template name="text"><xsl:with-param name="of" select="."/></xsl:call-template></xsl:attribute></xsl:if>
+              <xsl:if test="*[local-name()='CompNal']"><xsl:attribute name="COMPNAL"><xsl:call-template name="text"><xsl:with-param name="of" select="*[local-name()='CompNal']"/></xsl:call-template></xsl:attribute></xsl:if>
+              <xsl:if test="*[local-name()='CompNalOtr']"><xsl:attribute name="COMPNALOTR"><xsl:call-template name="text"><xsl:with-param name="of" select="*[local-name()='CompNalOtr']"/></xsl:call-template></xsl:attribute></xsl:if>
+              <xsl:if test="*[local-name()='CompExt']"><xsl:attribute name="COMPEXT"><xsl:call-template name="text"><xsl:with-param name="of" select="*[local-name()='CompExt']"/></xsl:call-template></xsl:attribute></xsl:if>
+              <xsl:if test="*[local-name()='Cheque']"><xsl:attribute name="CHEQUE"><xsl:call-template name="text"><xsl:with-param name="of" select="*[local-name()='Cheque']"/></xsl:call-template></xsl:attribute></xsl:if>
+              <xsl:if test="*[local-name()='Transferencia']"><xsl:attribute name="TRANSFERENCIA"><xsl:call-template name="text"><xsl:with-param name="of" select="*[local-name()='Transferencia']"/></xsl:call-template></xsl:attribute></xsl:if>
+              <xsl:if test="*[local-name()='OtrMetodoPago']"><xsl:attribute name="OTRMETODOPAGO"><xsl:call-template name="text"><xsl:with-param name="of" select="*[local-name()='OtrMetodoPago']"/></xsl:call-template></xsl:attribute></xsl:if>
+            </CFDCONCEPTOS>
+          </xsl:if>
+        </MGW10010>
+      </xsl:for-each>
+    </Addendas>
+  </xsl:template>
+
+  <!-- The attributes of $of as one text, "Name:value, Name:value", in document order; a comma
+       inside a value becomes a cedilla, as the formatted lines of the reports have it. -->
+  <xsl:template name="text">
+    <xsl:param name="of"/>
+    <xsl:for-each select="$of/@*[not(local-name() = 'schemaLocation' or local-name() = 'Sello' or local-name() = 'Certificado')]">
+      <xsl:if test="position() &gt; 1">, </xsl:if>
+      <xsl:value-of select="concat(local-name(), ':', translate(., ',', '&#184;'))"/>
+    </xsl:for-each>
+  </xsl:template>
+</xsl:stylesheet>
