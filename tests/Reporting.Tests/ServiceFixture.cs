@@ -103,6 +103,17 @@ namespace Reporting.Tests
             return guid;
         }
 
+        /// <summary>
+        /// Puts a document of Data/ of the tests into the company data of the database
+        /// stand-in, naming the stored document with the given guid.
+        /// </summary>
+        public void AddToCompany(string company, string testFile, string documentGuid)
+        {
+            Directory.CreateDirectory(Path.Combine(Data, "Empresas", company));
+            File.WriteAllText(Path.Combine(Data, "Empresas", company, Guid.NewGuid() + ".xml"),
+                File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", testFile)).Replace("GUID", documentGuid));
+        }
+
         public void Dispose()
         {
             service.Kill();

@@ -1,0 +1,76 @@
+using Xunit;
+
+namespace Reporting.Tests
+{
+    /// <summary>
+    /// Documents found in the company data of the database stand-in; each test uses a company of
+    /// its own, so that its searches see only its documents.
+    /// </summary>
+    [Collection("service")]
+    public class CompanyDataTests
+    {
+        private readonly ServiceFixture service;
+
+        public CompanyDataTests(ServiceFixture service)
+        {
+            this.service = service;
+        }
+
+        /// <summary>
+        /// A session of the given type whose company holds the stored CFDI 3.3 invoice A-1021.
+        /// </summary>
+        private string SessionWithInvoice(string type, string company)
+        {
+            service.AddToCompany(company, "TdocumentoFactura.xml", service.Store("Cfdi33.xml"));
+            return service.Session(type, @"C:\Compac\Empresas\" + company);
+        }
+
+        [Fact]
+        public void FindsAnInvoiceBySeriesFolioAndModelInTheDatabase()
+        {
+            IReportingServices client = service.Client();
+            string session = SessionWithInvoice("Comercial", "adBASE");
+
+            Assert.Equal("6F1B2A3C-4D5E-4F60-8A9B-0C1D2E3F4A5B", client.GetDataReport(session, "A", "1021", "4").MGW10010[0].MGW10008.CFDDOCUMENTOS.UUID);
+
+            Addendas unknown = client.GetDataReport(session, "A", "999", "4");
+            Assert.Null(unknown.MGW10010[0].MGW10008.CFDDOCUMENTOS);
+            Assert.Null(unknown.MGW10010[0].CFDCONCEPTOS);
+        }
+
+        [Fact]
+        public void FindsAnInvoiceThroughTheSdk()
+        {
+            Addendas report = service.Client().GetDataReport(SessionWithInvoice("8", "adSDK"), "A", "1021.00", "4");
+
+            Assert.Equal("6F1B2A3C-4D5E-4F60-8A9B-0C1D2E3F4A5B", report.MGW10010[0].MGW10008.CFDDOCUMENTOS.UUID);
+            Assert.Equal("Pedido 55", report.MGW10010[0].MGW10008.CTEXTOEXTRA1);
+        }
+
+        [Fact]
+        public void FindsAPayrollReceiptByItsPeriodKeyAndEmployee()
+        {
+            service.AddToCompany("adNOMINA", "TdocumentoNomina.xml", service.Store("Nomina33.xml"));
+            string session = service.Session("RechartPlus", @"C:\Compac\Empresas\adNOMINA");
+
+            Addendas report = service.Client().GetDataReport(session, "20212021060120210615Quincenal", "E-120", "11");
+
+            Assert.Equal("E-120", report.MGW10010[0].MGW10008.CFDNOMINA.NUMEMPLEADO);
+            Assert.Equal("0A1B2C3D-4E5F-4A6B-8C7D-9E0F1A2B3C4D", report.MGW10010[0].MGW10008.CFDDOCUMENTOS.UUID);
+            Assert.Equal("XODAR JIMENEZ INGRID", report.MGW10010[0].MGW10008.NOM10001.NOMBRELARGO);
+            Assert.Equal("Turno matutino", report.MGW10010[0].MGW10008.NOM10001.CAMPOEXTRA1);
+        }
+
+        [Fact]
+        public void FillsTheLayoutFieldsThatTheDictionaryMapsToTheDatabase()
+        {
+            Addendas report = service.Client().GetDataReport(SessionWithInvoice("Contabilidad", "adCAMPOS"), "A", "1021", "4");
+
+            AddendasMGW10010MGW10008 header = report.MGW10010[0].MGW10008;
+            Assert.Equal(new[] { "OC-778", "Entrega en almacen norte", "Pedido 55" }, new[] { header.CREFERENCIA, header.COBSERVACIONES, header.CTEXTOEXTRA1 });
+            Assert.Equal(new[] { "C001", "Cliente preferente" }, new[] { header.MGW10002.CCODIGOCLIENTE, header.MGW10002.CTEXTOEXTRA1 });
+            Assert.Null(header.CTEXTOEXTRA2);
+            Assert.Equal("1740.00", header.CFDTOTALES.TOTAL);
+        }
+    }
+}
