@@ -7,14 +7,10 @@ namespace Reporting.Tests
     /// Each electronic-accounting file of Data/ is version 1.3; its version 1.1 differs in the
     /// version and the namespace alone, for the attributes these files hold.
     /// </summary>
-    [Collection("service")]
-    public class AccountingTests
+    public class AccountingTests : ServiceTests
     {
-        private readonly ServiceFixture service;
-
-        public AccountingTests(ServiceFixture service)
+        public AccountingTests(ServiceFixture service) : base(service)
         {
-            this.service = service;
         }
 
         private Addendas[] Reports(string file)
@@ -25,10 +21,6 @@ namespace Reporting.Tests
                 text => text.Replace("Version=\"1.3\"", "Version=\"" + version + "\"").Replace("/1_3/", "/1_" + version.Substring(2) + "/")))).ToArray();
         }
 
-        private static string[] Column(Addendas report, System.Func<AddendasMGW10010CFDCONCEPTOS, string> value)
-        {
-            return report.MGW10010.Where(row => row.CFDCONCEPTOS != null).Select(row => value(row.CFDCONCEPTOS[0])).ToArray();
-        }
 
         [Fact]
         public void ReportsAnAccountsCatalogue()

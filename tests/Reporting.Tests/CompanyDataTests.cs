@@ -6,14 +6,10 @@ namespace Reporting.Tests
     /// Documents found in the company data of the database stand-in; each test uses a company of
     /// its own, so that its searches see only its documents.
     /// </summary>
-    [Collection("service")]
-    public class CompanyDataTests
+    public class CompanyDataTests : ServiceTests
     {
-        private readonly ServiceFixture service;
-
-        public CompanyDataTests(ServiceFixture service)
+        public CompanyDataTests(ServiceFixture service) : base(service)
         {
-            this.service = service;
         }
 
         /// <summary>

@@ -5,14 +5,10 @@ using Xunit;
 
 namespace Reporting.Tests
 {
-    [Collection("service")]
-    public class DocumentPdfTests
+    public class DocumentPdfTests : ServiceTests
     {
-        private readonly ServiceFixture service;
-
-        public DocumentPdfTests(ServiceFixture service)
+        public DocumentPdfTests(ServiceFixture service) : base(service)
         {
-            this.service = service;
         }
 
         /// <summary>

@@ -6,14 +6,10 @@ using Xunit;
 
 namespace Reporting.Tests
 {
-    [Collection("service")]
-    public class InvoiceTests
+    public class InvoiceTests : ServiceTests
     {
-        private readonly ServiceFixture service;
-
-        public InvoiceTests(ServiceFixture service)
+        public InvoiceTests(ServiceFixture service) : base(service)
         {
-            this.service = service;
         }
 
         private static int QrWidth(AddendasMGW10010MGW10008 header)
@@ -39,7 +35,7 @@ namespace Reporting.Tests
             Assert.Equal(new[] { "1500.00", "240.00", "1740.00" }, new[] { header.CFDTOTALES.SUBTOTAL, header.CFDTOTALES.TOTALIMPUESTOSTRASLADADOS, header.CFDTOTALES.TOTAL });
             Assert.Equal("11111111-2222-3333-4444-555555555555", header.CFDRELACIONADOS.CFDIRELACIONADO);
             Assert.Equal(new[] { "Computadora portatil", "Raton inalambrico" },
-                report.MGW10010.Where(row => row.CFDCONCEPTOS != null).Select(row => row.CFDCONCEPTOS[0].DESCRIPCION));
+                Column(report, c => c.DESCRIPCION));
             Assert.Equal("500.00", report.MGW10010[1].CFDCONCEPTOS[0].IMPORTE);
             Assert.Equal(13, report.MGW10010.Length);
             Assert.All(report.MGW10010, row => Assert.Equal(" 1 de  1", row.MGW10008.CIDDOCUMENTOREPORTEPAGINA));
@@ -61,9 +57,27 @@ namespace Reporting.Tests
             Assert.Equal("G01", header.CFDRECEPTOR.USOCFDICOD);
             Assert.Equal("348.00", header.CFDTOTALES.TOTAL);
             Assert.Equal(new[] { "Cafe de grano", "Azucar" },
-                report.MGW10010.Where(row => row.CFDCONCEPTOS != null).Select(row => row.CFDCONCEPTOS[0].DESCRIPCION));
+                Column(report, c => c.DESCRIPCION));
             Assert.True(QrWidth(header) > 64);
             Assert.StartsWith("||1.1|A1B2C3D4-E5F6-4A7B-8C9D-0E1F2A3B4C5D|", header.CFDDOCUMENTOS.CADENAORIGINAL);
+        }
+
+        [Fact]
+        public void GivesAnUnstampedInvoiceTheBlankImageAndItsOwnOriginalString()
+        {
+            string document = service.Store("Cfdi40.xml", xml => System.Text.RegularExpressions.Regex.Replace(xml, "<tfd:TimbreFiscalDigital[^>]*>", ""));
+
+            AddendasMGW10010MGW10008 header = service.Client().GetDataReport(service.Session("Comercial"), "", "", document).MGW10010[0].MGW10008;
+
+            Assert.Null(header.CFDDOCUMENTOS.UUID);
+            Assert.Equal(64, QrWidth(header));
+            Assert.StartsWith("||4.0|F|77|2023-06-01T09:00:00|01|30001000000500003416|300.00|MXN|348.00|I|01|PUE|06000|EKU9003173C9|", header.CFDDOCUMENTOS.CADENAORIGINAL);
+        }
+
+        [Fact]
+        public void GivesNoReportToASessionWithoutApplication()
+        {
+            Assert.Null(service.Client().GetDataReport(System.Guid.NewGuid().ToString(), "", "", service.Store("Cfdi33.xml")));
         }
 
         [Fact]

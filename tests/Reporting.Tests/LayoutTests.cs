@@ -6,14 +6,10 @@ using Xunit;
 
 namespace Reporting.Tests
 {
-    [Collection("service")]
-    public class LayoutTests
+    public class LayoutTests : ServiceTests
     {
-        private readonly ServiceFixture service;
-
-        public LayoutTests(ServiceFixture service)
+        public LayoutTests(ServiceFixture service) : base(service)
         {
-            this.service = service;
         }
 
         [Fact]

@@ -3,19 +3,23 @@ using Xunit;
 
 namespace Reporting.Tests
 {
-    [Collection("service")]
-    public class NominaTests
+    public class NominaTests : ServiceTests
     {
-        private readonly ServiceFixture service;
-
-        public NominaTests(ServiceFixture service)
+        public NominaTests(ServiceFixture service) : base(service)
         {
-            this.service = service;
         }
 
         private Addendas Report(string document, string layout = "Plantilla_Generica_CFDI.rdl")
         {
             return service.Client().GetDataReport(service.Session("Contabilidad") + "◄0001" + layout, "", "", service.Store(document));
+        }
+
+        /// <summary>
+        /// The values of a column that the rows hold (perceptions and deductions fill rows apart).
+        /// </summary>
+        private static string[] Values(Addendas report, System.Func<AddendasMGW10010CFDCONCEPTOS, string> value)
+        {
+            return Column(report, value).Where(v => v != null).ToArray();
         }
 
         /// <summary>
@@ -28,10 +32,6 @@ namespace Reporting.Tests
             return "SinCeros.rdl";
         }
 
-        private static string[] Column(Addendas report, System.Func<AddendasMGW10010CFDCONCEPTOS, string> value)
-        {
-            return report.MGW10010.Where(row => row.CFDCONCEPTOS != null).Select(row => value(row.CFDCONCEPTOS[0])).Where(v => v != null).ToArray();
-        }
 
         [Fact]
         public void ReportsACfdi33WithNomina12()
@@ -41,12 +41,12 @@ namespace Reporting.Tests
             AddendasMGW10010MGW10008CFDNOMINA nomina = report.MGW10010[0].MGW10008.CFDNOMINA;
             Assert.Equal(new[] { "1.2", "2021-06-15", "15.000", "E-120", "XOJI740919MDFDMN05", "12345678901", "Analista", "Sistemas", "7000.00", "900.00", "B5510768108" },
                 new[] { nomina.VERSION, nomina.FECHAPAGO, nomina.NUMDIASPAGADOS, nomina.NUMEMPLEADO, nomina.CURP, nomina.NUMSEGURIDADSOCIAL, nomina.PUESTO, nomina.DEPARTAMENTO, nomina.TOTALPERCEPCIONES, nomina.TOTALDEDUCCIONES, nomina.REGISTROPATRONAL });
-            Assert.Equal(new[] { "P001", "P019" }, Column(report, c => c.PCLAVE));
-            Assert.Equal(new[] { "Sueldo", "Horas extra" }, Column(report, c => c.PCONCEPTO));
-            Assert.Equal(new[] { "6500.00", "0.00" }, Column(report, c => c.PIMPORTEGRAVADO));
-            Assert.Equal(new[] { "0.00", "500.00" }, Column(report, c => c.PIMPORTEEXENTO));
-            Assert.Equal(new[] { "D002" }, Column(report, c => c.DCLAVE));
-            Assert.Equal(new[] { "900.00" }, Column(report, c => c.DIMPORTE));
+            Assert.Equal(new[] { "P001", "P019" }, Values(report, c => c.PCLAVE));
+            Assert.Equal(new[] { "Sueldo", "Horas extra" }, Values(report, c => c.PCONCEPTO));
+            Assert.Equal(new[] { "6500.00", "0.00" }, Values(report, c => c.PIMPORTEGRAVADO));
+            Assert.Equal(new[] { "0.00", "500.00" }, Values(report, c => c.PIMPORTEEXENTO));
+            Assert.Equal(new[] { "D002" }, Values(report, c => c.DCLAVE));
+            Assert.Equal(new[] { "900.00" }, Values(report, c => c.DIMPORTE));
             Assert.Equal("Pago de nómina", report.MGW10010[0].CFDCONCEPTOS[0].DESCRIPCION);
             Assert.Equal("0A1B2C3D-4E5F-4A6B-8C7D-9E0F1A2B3C4D", report.MGW10010[1].MGW10008.CFDDOCUMENTOS.UUID);
             Assert.Equal(new[] { "2021", "11", "6100.00", "Nomina" },
@@ -64,11 +64,11 @@ namespace Reporting.Tests
             Assert.Equal("3.2", header.CFDDOCUMENTOS.VERSION);
             Assert.Equal(new[] { "1.1", "E-077", "2016-05-15", "4800.00" },
                 new[] { header.CFDNOMINA.VERSION, header.CFDNOMINA.NUMEMPLEADO, header.CFDNOMINA.FECHAPAGO, header.CFDNOMINA.PTOTALGRAVADO });
-            Assert.Equal(new[] { "Sueldo" }, Column(report, c => c.PCONCEPTO));
-            Assert.Equal(new[] { "IMSS", "ISR" }, Column(report, c => c.DCONCEPTO));
-            Assert.Equal(new[] { "100.00", "500.00" }, Column(report, c => c.DIMPORTEEXENTO));
+            Assert.Equal(new[] { "Sueldo" }, Values(report, c => c.PCONCEPTO));
+            Assert.Equal(new[] { "IMSS", "ISR" }, Values(report, c => c.DCONCEPTO));
+            Assert.Equal(new[] { "100.00", "500.00" }, Values(report, c => c.DIMPORTEEXENTO));
 
-            Assert.Equal(new[] { "Sueldo", "Premio de puntualidad" }, Column(Report("Nomina32.xml"), c => c.PCONCEPTO));
+            Assert.Equal(new[] { "Sueldo", "Premio de puntualidad" }, Values(Report("Nomina32.xml"), c => c.PCONCEPTO));
         }
 
         [Fact]
@@ -82,10 +82,10 @@ namespace Reporting.Tests
             Assert.Equal("XOJI740919U48", header.CFDRECEPTOR.RFC);
             Assert.Equal(new[] { "1.2", "E-120", "12000.00", "1500.00", "200.00", "CMX" },
                 new[] { header.CFDNOMINA.VERSION, header.CFDNOMINA.NUMEMPLEADO, header.CFDNOMINA.TOTALPERCEPCIONES, header.CFDNOMINA.TOTALDEDUCCIONES, header.CFDNOMINA.TOTALOTROSPAGOS, header.CFDNOMINA.CLAVEENTFED });
-            Assert.Equal(new[] { "P001", "P010", "P029", "O002" }, Column(report, c => c.PCLAVE));
-            Assert.Equal(new[] { "200.00" }, Column(report, c => c.IMPORTEOTROPAGO));
-            Assert.Equal(new[] { "ISR", "IMSS" }, Column(report, c => c.DCONCEPTO));
-            Assert.Equal(new[] { "1200.00", "300.00" }, Column(report, c => c.DIMPORTE));
+            Assert.Equal(new[] { "P001", "P010", "P029", "O002" }, Values(report, c => c.PCLAVE));
+            Assert.Equal(new[] { "200.00" }, Values(report, c => c.IMPORTEOTROPAGO));
+            Assert.Equal(new[] { "ISR", "IMSS" }, Values(report, c => c.DCONCEPTO));
+            Assert.Equal(new[] { "1200.00", "300.00" }, Values(report, c => c.DIMPORTE));
             Assert.Equal("10700.00", header.CFDNOMINA.NETONOMINA);
         }
 
@@ -94,8 +94,8 @@ namespace Reporting.Tests
         {
             Addendas report = Report("Nomina40.xml", LayoutWithoutZeros());
 
-            Assert.Equal(new[] { "P001", "P029", "O002" }, Column(report, c => c.PCLAVE));
-            Assert.Equal(new[] { "0.00", "1000.00" }, Column(report, c => c.PIMPORTEEXENTO));
+            Assert.Equal(new[] { "P001", "P029", "O002" }, Values(report, c => c.PCLAVE));
+            Assert.Equal(new[] { "0.00", "1000.00" }, Values(report, c => c.PIMPORTEEXENTO));
         }
     }
 }

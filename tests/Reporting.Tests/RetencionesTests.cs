@@ -3,14 +3,10 @@ using Xunit;
 
 namespace Reporting.Tests
 {
-    [Collection("service")]
-    public class RetencionesTests
+    public class RetencionesTests : ServiceTests
     {
-        private readonly ServiceFixture service;
-
-        public RetencionesTests(ServiceFixture service)
+        public RetencionesTests(ServiceFixture service) : base(service)
         {
-            this.service = service;
         }
 
         [Fact]
@@ -27,7 +23,7 @@ namespace Reporting.Tests
             Assert.Equal("MesIni:1, MesFin:12, Ejerc:2019", retenciones.PERIODO);
             Assert.Equal("montoTotOperacion:10000.00, montoTotGrav:10000.00, montoTotExent:0.00, montoTotRet:1100.00", retenciones.TOTALES);
             Assert.Equal(new[] { "BaseRet:10000.00, Impuesto:01, montoRet:1000.00, TipoPagoRet:Pago definitivo", "BaseRet:1000.00, Impuesto:02, montoRet:100.00, TipoPagoRet:Pago provisional" },
-                report.MGW10010.Where(row => row.CFDCONCEPTOS != null).Select(row => row.CFDCONCEPTOS[0].IMPRETENIDOS));
+                Column(report, c => c.IMPRETENIDOS));
             Assert.Equal("||1.0|3D4E5F60-7182-4D9E-BF0A-2B3C4D5E6F70|2020-02-10T10:01:00|UmV0ZW5jaW9uZXNTZWxsbw==|20001000000300022323||",
                 header.CFDDOCUMENTOS.CADENAORIGINAL);
         }
