@@ -18,7 +18,7 @@ namespace Reporting.Tests
         private string SessionWithInvoice(string type, string company)
         {
             service.AddToCompany(company, "TdocumentoFactura.xml", service.Store("Cfdi33.xml"));
-            return service.Session(type, @"C:\Compac\Empresas\" + company);
+            return service.Session(type, @"C:\Empresas\" + company);
         }
 
         [Fact]
@@ -47,7 +47,7 @@ namespace Reporting.Tests
         public void FindsAPayrollReceiptByItsPeriodKeyAndEmployee()
         {
             service.AddToCompany("adNOMINA", "TdocumentoNomina.xml", service.Store("Nomina33.xml"));
-            string session = service.Session("RechartPlus", @"C:\Compac\Empresas\adNOMINA");
+            string session = service.Session("RechartPlus", @"C:\Empresas\adNOMINA");
 
             Addendas report = service.Client().GetDataReport(session, "20212021060120210615Quincenal", "E-120", "11");
 

@@ -80,7 +80,7 @@ namespace Reporting.Tests
         /// Adds a session of the given application type to the sessions file of the session
         /// stand-in, and returns its guid.
         /// </summary>
-        public string Session(string type, string companyPath = @"C:\Compac\Empresas\adDEMO")
+        public string Session(string type, string companyPath = @"C:\Empresas\adDEMO")
         {
             string guid = Guid.NewGuid().ToString();
             string file = Path.Combine(Data, "Sesiones.xml");
