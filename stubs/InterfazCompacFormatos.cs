@@ -59,7 +59,8 @@ namespace InterfazCompacFormatos
             {
                 XmlDocument document = new XmlDocument();
                 document.Load(file);
-                if (Record(document) != null && criteria.Split(',').All(pair => Holds(Record(document), pair)))
+                XmlElement record = Record(document);
+                if (record != null && criteria.Split(',').All(pair => Holds(record, pair)))
                 {
                     return document;
                 }

@@ -36,13 +36,14 @@ namespace DalrirenReferences.AdminpaqsdkServices
         public Documento getDoctoAlmacenDigital(Session session, Documento documento)
         {
             XmlDocument found = Companies.Find(Company(session), "cSerieDocumento=" + documento.Serie + ",cFolio=" + documento.Folio + ",cIdDocumentoDe=" + documento.DoctoModelo);
+            XmlElement record = found == null ? null : Companies.Record(found);
             return new Documento()
             {
                 Serie = documento.Serie,
                 Folio = documento.Folio,
                 DoctoModelo = documento.DoctoModelo,
-                IdSecudoc = found == null ? "0" : Companies.Record(found).GetAttribute("cGuidDocumento"),
-                IdDocto = found == null ? "0" : Companies.Record(found).GetAttribute("cIdDocumento")
+                IdSecudoc = record == null ? "0" : record.GetAttribute("cGuidDocumento"),
+                IdDocto = record == null ? "0" : record.GetAttribute("cIdDocumento")
             };
         }
 
