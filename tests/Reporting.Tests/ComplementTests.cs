@@ -10,11 +10,6 @@ namespace Reporting.Tests
         {
         }
 
-        private Addendas Report(string document, System.Func<string, string> edit = null)
-        {
-            return service.Client().GetDataReport(service.Session("Contabilidad"), "", "", service.Store(document, edit));
-        }
-
         /// <summary>
         /// Customs data on the first concept, a property account on the second, and local taxes.
         /// </summary>

@@ -15,14 +15,6 @@ namespace Reporting.Tests
         }
 
         /// <summary>
-        /// The values of a column that the rows hold (perceptions and deductions fill rows apart).
-        /// </summary>
-        private static string[] Values(Addendas report, System.Func<AddendasMGW10010CFDCONCEPTOS, string> value)
-        {
-            return Column(report, value).Where(v => v != null).ToArray();
-        }
-
-        /// <summary>
         /// The default layout with PrintValueZero 0, saved under the given name.
         /// </summary>
         private string LayoutWithoutZeros()

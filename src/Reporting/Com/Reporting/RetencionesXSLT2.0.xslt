@@ -35,7 +35,7 @@
     <CFDRETENCIONES>
       <xsl:call-template name="copy">
         <xsl:with-param name="from" select="@*"/>
-        <xsl:with-param name="names" select="'|VERSION:RETENCIONES_VERSION|FOLIOINT:RETENCIONES_FOLIOINT|FECHAEXP:RETENCIONES_FECHAEXP|SELLO:RETENCIONES_SELLO|CVERETENC:RETENCIONES_CVERETENC|DESCRETENC:RETENCIONES_DESCRETENC|NUMCERT:RETENCIONES_NUMCERT|NOCERTIFICADO:RETENCIONES_NUMCERT|CERT:RETENCIONES_CERT|CERTIFICADO:RETENCIONES_CERT|'"/>
+        <xsl:with-param name="names" select="'|VERSION:RETENCIONES_VERSION|FOLIOINT:RETENCIONES_FOLIOINT|FECHAEXP:RETENCIONES_FECHAEXP|SELLO:RETENCIONES_SELLO|CVERETENC:RETENCIONES_CVERETENC|DESCRETENC:RETENCIONES_DESCRETENC|CVERETENCDESC:DESCRETENCIONES|NUMCERT:RETENCIONES_NUMCERT|NOCERTIFICADO:RETENCIONES_NUMCERT|CERT:RETENCIONES_CERT|CERTIFICADO:RETENCIONES_CERT|'"/>
       </xsl:call-template>
       <xsl:attribute name="EMISOR"><xsl:call-template name="text"><xsl:with-param name="of" select="$emisor"/></xsl:call-template></xsl:attribute>
       <xsl:attribute name="RECEPTOR"><xsl:call-template name="text"><xsl:with-param name="of" select="$receptor | $receptor/*"/></xsl:call-template></xsl:attribute>

@@ -47,11 +47,11 @@
       </xsl:call-template>
       <xsl:call-template name="copy">
         <xsl:with-param name="from" select="*[local-name()='Impuestos']/*[local-name()='Traslados']/*[local-name()='Traslado'][1]/@*"/>
-        <xsl:with-param name="names" select="'|BASE:IMPBASETRASLADO|IMPUESTO:IMPCODIGOTRASLADO|TIPOFACTOR:IMPTIPOFACTORTRASLADO|TASAOCUOTA:IMPTASACUOTATRASLADO|IMPORTE:IMPIMPORTETRASLADO|'"/>
+        <xsl:with-param name="names" select="'|BASE:IMPBASETRASLADO|IMPUESTO:IMPCODIGOTRASLADO|TIPOFACTOR:IMPTIPOFACTORTRASLADO|TASAOCUOTA:IMPTASACUOTATRASLADO|IMPORTE:IMPIMPORTETRASLADO|IMPUESTODESC:IMPDESCRIPCIONTRASLADO|'"/>
       </xsl:call-template>
       <xsl:call-template name="copy">
         <xsl:with-param name="from" select="*[local-name()='Impuestos']/*[local-name()='Retenciones']/*[local-name()='Retencion'][1]/@*"/>
-        <xsl:with-param name="names" select="'|BASE:IMPBASERETENCION|IMPUESTO:IMPCODIGORETENCION|TIPOFACTOR:IMPTIPOFACTORRETENCION|TASAOCUOTA:IMPTASACUOTARETENCION|IMPORTE:IMPIMPORTERETENCION|'"/>
+        <xsl:with-param name="names" select="'|BASE:IMPBASERETENCION|IMPUESTO:IMPCODIGORETENCION|TIPOFACTOR:IMPTIPOFACTORRETENCION|TASAOCUOTA:IMPTASACUOTARETENCION|IMPORTE:IMPIMPORTERETENCION|IMPUESTODESC:IMPDESCRIPCIONRETENCION|'"/>
       </xsl:call-template>
       <xsl:call-template name="copy">
         <xsl:with-param name="from" select="*[local-name()='InformacionAduanera'][1]/@*"/>
@@ -97,11 +97,11 @@
     <CFDPAGOS>
       <xsl:call-template name="copy">
         <xsl:with-param name="from" select="ancestor-or-self::*[local-name()='Pago'][1]/@*"/>
-        <xsl:with-param name="names" select="'|FECHAPAGO|FORMADEPAGOP:FORMADEPAGO|MONEDAP:MONEDA|TIPOCAMBIOP:TIPOCAMBIO|MONTO|NUMOPERACION|RFCEMISORCTAORD|NOMBANCOORDEXT|CTAORDENANTE|RFCEMISORCTABEN|CTABENEFICIARIO|TIPOCADPAGO|CERTPAGO|CADPAGO|SELLOPAGO|'"/>
+        <xsl:with-param name="names" select="'|FECHAPAGO|FORMADEPAGOP:FORMADEPAGO|MONEDAP:MONEDA|TIPOCAMBIOP:TIPOCAMBIO|MONTO|NUMOPERACION|RFCEMISORCTAORD|NOMBANCOORDEXT|CTAORDENANTE|RFCEMISORCTABEN|CTABENEFICIARIO|TIPOCADPAGO|CERTPAGO|CADPAGO|SELLOPAGO|FORMADEPAGOPDESC:FORMADEPAGODESC|MONEDAPDESC:MONEDADESC|TIPOCADPAGODESC|'"/>
       </xsl:call-template>
       <xsl:call-template name="copy">
         <xsl:with-param name="from" select="self::*[local-name()='DoctoRelacionado']/@*"/>
-        <xsl:with-param name="names" select="'|IDDOCUMENTO:DRIDDOC|SERIE:DRSERIE|FOLIO:DRFOLIO|MONEDADR:DRMONEDA|TIPOCAMBIODR:DRTIPOCAMBIO|EQUIVALENCIADR:DRTIPOCAMBIO|METODODEPAGODR:DRMETODODEPAGO|NUMPARCIALIDAD:DRNUMPARC|IMPSALDOANT:DRIMPSALDOANT|IMPPAGADO:DRIMPORTEPAGADO|IMPSALDOINSOLUTO:DRIMPSALDOINSOLUTO|'"/>
+        <xsl:with-param name="names" select="'|IDDOCUMENTO:DRIDDOC|SERIE:DRSERIE|FOLIO:DRFOLIO|MONEDADR:DRMONEDA|TIPOCAMBIODR:DRTIPOCAMBIO|EQUIVALENCIADR:DRTIPOCAMBIO|METODODEPAGODR:DRMETODODEPAGO|NUMPARCIALIDAD:DRNUMPARC|IMPSALDOANT:DRIMPSALDOANT|IMPPAGADO:DRIMPORTEPAGADO|IMPSALDOINSOLUTO:DRIMPSALDOINSOLUTO|MONEDADRDESC:DRMONEDADESC|METODODEPAGODRDESC:DRMETODODEPAGODESC|'"/>
       </xsl:call-template>
     </CFDPAGOS>
   </xsl:template>
@@ -112,7 +112,7 @@
     <CFDDOCUMENTOS>
       <xsl:call-template name="copy">
         <xsl:with-param name="from" select="@*"/>
-        <xsl:with-param name="names" select="'|VERSION|SERIE|FOLIO|FECHA|SELLO|NOCERTIFICADO|CERTIFICADO|CONDICIONESDEPAGO|TIPODECOMPROBANTE|LUGAREXPEDICION|FORMAPAGO:FORMADEPAGO|FORMADEPAGO|METODOPAGO:METODODEPAGO|METODODEPAGO|NUMCTAPAGO|FOLIOFISCALORIG|SERIEFOLIOFISCALORIG|FECHAFOLIOFISCALORIG|ANOAPROBACION|NOAPROBACION|'"/>
+        <xsl:with-param name="names" select="'|VERSION|SERIE|FOLIO|FECHA|SELLO|NOCERTIFICADO|CERTIFICADO|CONDICIONESDEPAGO|TIPODECOMPROBANTE|LUGAREXPEDICION|FORMAPAGO:FORMADEPAGO|FORMADEPAGO|FORMAPAGODESC:FORMADEPAGODESC|TIPODECOMPROBANTEDESC|METODOPAGO:METODODEPAGO|METODODEPAGOCOD|METODODEPAGO|NUMCTAPAGO|FOLIOFISCALORIG|SERIEFOLIOFISCALORIG|FECHAFOLIOFISCALORIG|ANOAPROBACION|NOAPROBACION|'"/>
       </xsl:call-template>
       <xsl:call-template name="copy">
         <xsl:with-param name="from" select="*[local-name()='Complemento']/*[local-name()='TimbreFiscalDigital']/@*"/>
@@ -132,7 +132,7 @@
     <CFDEMISORREGIMENFISCAL>
       <xsl:call-template name="copy">
         <xsl:with-param name="from" select="$emisor/@* | $emisor/*[local-name()='RegimenFiscal'][1]/@*"/>
-        <xsl:with-param name="names" select="'|REGIMENFISCAL|REGIMEN:REGIMENFISCAL|'"/>
+        <xsl:with-param name="names" select="'|REGIMENFISCAL|REGIMEN:REGIMENFISCAL|DESCREGIMENFISCAL|REGIMENCOD:REGIMENFISCALDESC|'"/>
       </xsl:call-template>
     </CFDEMISORREGIMENFISCAL>
     <xsl:for-each select="$emisor/*[local-name()='ExpedidoEn']">
@@ -146,7 +146,7 @@
     <CFDRECEPTOR>
       <xsl:call-template name="copy">
         <xsl:with-param name="from" select="$receptor/@*"/>
-        <xsl:with-param name="names" select="'|RFC|NOMBRE|CURP|USOCFDI:USOCFDICOD|RESIDENCIAFISCAL|NUMREGIDTRIB|DOMICILIOFISCALRECEPTOR:CODIGOPOSTAL|'"/>
+        <xsl:with-param name="names" select="'|RFC|NOMBRE|CURP|USOCFDI:USOCFDICOD|USOCFDIDESC|RESIDENCIAFISCAL|NUMREGIDTRIB|DOMICILIOFISCALRECEPTOR:CODIGOPOSTAL|'"/>
       </xsl:call-template>
       <xsl:call-template name="copy">
         <xsl:with-param name="from" select="$receptor/*[local-name()='Domicilio']/@*"/>
@@ -159,8 +159,9 @@
   </xsl:template>
 
   <!-- The document's complements in the header: payments (their total, the first Pago's amount
-       and the first Pago's payment chain), local taxes, and the notary's data, each part a line
-       per node as the rules of DiccionarioComplementos.xml write it for the hand walk. -->
+       and the first Pago's payment chain), foreign trade (the descriptions of its codes), local
+       taxes, and the notary's data, each part a line per node as the rules of
+       DiccionarioComplementos.xml write it for the hand walk. -->
   <xsl:template name="complements">
     <xsl:variable name="complemento" select="*[local-name()='Complemento']"/>
     <xsl:variable name="pagos" select="$complemento/*[local-name()='Pagos']/*[local-name()='Pago']"/>
@@ -183,6 +184,17 @@
           <xsl:with-param name="names" select="'|IMPORTE:RETENCIONIMPORTE|TASADERETENCION:RETENCIONTASA|IMPLOCRETENIDO:RETENCIONIMPLOC|'"/>
         </xsl:call-template>
       </CFDIMPLOCAL>
+    </xsl:for-each>
+    <xsl:for-each select="$complemento/*[local-name()='ComercioExterior']">
+      <COMPLCE11>
+        <xsl:call-template name="copy">
+          <xsl:with-param name="from" select="@*"/>
+          <xsl:with-param name="names" select="'|TIPOOPERACIONDESC|CLAVEDEPEDIMENTODESC:CLAVEPEDIMENTODESC|INCOTERMDESC:CLAVEINCOTERMDESC|MOTIVOTRASLADODESC|'"/>
+        </xsl:call-template>
+        <xsl:for-each select="*[local-name()='Propietario'][position() &lt;= 3]/@ResidenciaFiscalDesc">
+          <xsl:attribute name="{concat('CLAVEPAISPROPIETARIO', position(), 'DESC')}"><xsl:value-of select="."/></xsl:attribute>
+        </xsl:for-each>
+      </COMPLCE11>
     </xsl:for-each>
     <xsl:for-each select="$complemento/*[local-name()='NotariosPublicos']">
       <CFDNOTARIA>
@@ -241,7 +253,7 @@
     <CFDTOTALES>
       <xsl:call-template name="copy">
         <xsl:with-param name="from" select="@*"/>
-        <xsl:with-param name="names" select="'|SUBTOTAL|DESCUENTO|MOTIVODESCUENTO|MONEDA|TIPOCAMBIO:TIPODECAMBIO|TOTAL|MONTOFOLIOFISCALORIG|'"/>
+        <xsl:with-param name="names" select="'|SUBTOTAL|DESCUENTO|MOTIVODESCUENTO|MONEDA|MONEDADESC|TIPOCAMBIO:TIPODECAMBIO|TOTAL|MONTOFOLIOFISCALORIG|'"/>
       </xsl:call-template>
       <xsl:call-template name="copy">
         <xsl:with-param name="from" select="$impuestos/@*"/>
@@ -271,7 +283,7 @@
   <xsl:template name="related">
     <xsl:variable name="relacionados" select="*[local-name()='CfdiRelacionados']"/>
     <xsl:if test="$relacionados">
-      <CFDRELACIONADOS TIPORELACIONCODIGO="{$relacionados/@*[local-name()='TipoRelacion']}">
+      <CFDRELACIONADOS TIPORELACIONCODIGO="{$relacionados/@*[local-name()='TipoRelacion']}" TIPORELACIONDESC="{$relacionados/@*[local-name()='TipoRelacionDesc']}">
         <xsl:attribute name="CFDIRELACIONADO"><xsl:call-template name="list"><xsl:with-param name="of" select="$relacionados/*[local-name()='CfdiRelacionado']"/><xsl:with-param name="name" select="'UUID'"/></xsl:call-template></xsl:attribute>
       </CFDRELACIONADOS>
     </xsl:if>
