@@ -182,13 +182,13 @@ public partial class AddendasMGW10010 {
     
     private string cDESCUENTO3Field;
 
-    public string cCOPIAField;
+    private string cCOPIAField;
 
-    public string cTOTALPAGINASField;
+    private string cTOTALPAGINASField;
 
-    public string cCONTADORPAGINAField;
+    private string cCONTADORPAGINAField;
 
-    public string cUNIDADESPENDIENTESField;
+    private string cUNIDADESPENDIENTESField;
     
     private string cBASEIMPUESTOTRASLADOField;
     

@@ -595,6 +595,7 @@ public class AddendasMGW10010Funciones {
         }
     }
     
+    [System.Xml.Serialization.XmlAttributeAttribute()]
     public string F_DATOCOMPLEMENTOMOVIMIENTO8 {
         get {
             return this.f_DATOCOMPLEMENTOMOVIMIENTO8Field;
@@ -624,6 +625,7 @@ public class AddendasMGW10010Funciones {
         }
     }
     
+    [System.Xml.Serialization.XmlAttributeAttribute()]
     public string F_DATOCOMPLEMENTOMOVIMIENTO11 {
         get {
             return this.f_DATOCOMPLEMENTOMOVIMIENTO11Field;
@@ -653,6 +655,7 @@ public class AddendasMGW10010Funciones {
         }
     }
     
+    [System.Xml.Serialization.XmlAttributeAttribute()]
     public string F_DATOCOMPLEMENTOMOVIMIENTO14 {
         get {
             return this.f_DATOCOMPLEMENTOMOVIMIENTO14Field;
@@ -682,6 +685,7 @@ public class AddendasMGW10010Funciones {
         }
     }
     
+    [System.Xml.Serialization.XmlAttributeAttribute()]
     public string F_DATOCOMPLEMENTOMOVIMIENTO17 {
         get {
             return this.f_DATOCOMPLEMENTOMOVIMIENTO17Field;
@@ -711,6 +715,7 @@ public class AddendasMGW10010Funciones {
         }
     }
     
+    [System.Xml.Serialization.XmlAttributeAttribute()]
     public string F_DATOCOMPLEMENTOMOVIMIENTO20 {
         get {
             return this.f_DATOCOMPLEMENTOMOVIMIENTO20Field;

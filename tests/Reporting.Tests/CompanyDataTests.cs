@@ -1,3 +1,4 @@
+using System.IO;
 using Xunit;
 
 namespace Reporting.Tests
@@ -67,6 +68,21 @@ namespace Reporting.Tests
             Assert.Equal(new[] { "C001", "Cliente preferente" }, new[] { header.MGW10002.CCODIGOCLIENTE, header.MGW10002.CTEXTOEXTRA1 });
             Assert.Null(header.CTEXTOEXTRA2);
             Assert.Equal("1740.00", header.CFDTOTALES.TOTAL);
+        }
+
+        [Fact]
+        public void FillsAMovementComplementFieldOfASavedLayout()
+        {
+            IReportingServices client = service.Client();
+            string dictionary = Path.Combine(service.Data, "Diccionarios", "DiccionarioFormasPreimpresasADM.xml");
+            File.WriteAllText(dictionary, File.ReadAllText(dictionary).Replace("</Diccionario>", "  <tabla nombre=\"FUNCIONES\">\n"
+                + "    <campo nombre=\"F_DATOCOMPLEMENTOMOVIMIENTO8\" tipo=\"_c\" tdoc=\"//Documento/DocumentoComercial/Adicionales/Adicional/FUNCIONES,cDatoComplemento8\" />\n  </tabla>\n</Diccionario>"));
+            Assert.True(client.SetReport("s", "Movimientos.rdl", client.GetReport("s", "Plantilla_Generica_CFDI.rdl")
+                .Replace("<Fields>", "<Fields><Field Name=\"F8\"><DataField>MGW10010.FUNCIONES.F_DATOCOMPLEMENTOMOVIMIENTO8</DataField></Field>")));
+
+            Addendas report = client.GetDataReport(SessionWithInvoice("Contabilidad", "adFUNCIONES") + "◄0001Movimientos.rdl", "A", "1021", "4");
+
+            Assert.Equal("Garantia 12 meses", report.MGW10010[0].Funciones.F_DATOCOMPLEMENTOMOVIMIENTO8);
         }
     }
 }

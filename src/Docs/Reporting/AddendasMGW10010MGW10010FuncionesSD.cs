@@ -434,6 +434,7 @@ namespace Docs.Reporting {
             }
         }
 
+        [System.Xml.Serialization.XmlAttributeAttribute()]
         public string F_DATOCOMPLEMENTOMOVIMIENTO8 {
             get {
                 return this.f_DATOCOMPLEMENTOMOVIMIENTO8Field;
@@ -463,6 +464,7 @@ namespace Docs.Reporting {
             }
         }
 
+        [System.Xml.Serialization.XmlAttributeAttribute()]
         public string F_DATOCOMPLEMENTOMOVIMIENTO11 {
             get {
                 return this.f_DATOCOMPLEMENTOMOVIMIENTO11Field;
@@ -492,6 +494,7 @@ namespace Docs.Reporting {
             }
         }
 
+        [System.Xml.Serialization.XmlAttributeAttribute()]
         public string F_DATOCOMPLEMENTOMOVIMIENTO14 {
             get {
                 return this.f_DATOCOMPLEMENTOMOVIMIENTO14Field;
@@ -521,6 +524,7 @@ namespace Docs.Reporting {
             }
         }
 
+        [System.Xml.Serialization.XmlAttributeAttribute()]
         public string F_DATOCOMPLEMENTOMOVIMIENTO17 {
             get {
                 return this.f_DATOCOMPLEMENTOMOVIMIENTO17Field;
@@ -550,6 +554,7 @@ namespace Docs.Reporting {
             }
         }
 
+        [System.Xml.Serialization.XmlAttributeAttribute()]
         public string F_DATOCOMPLEMENTOMOVIMIENTO20 {
             get {
                 return this.f_DATOCOMPLEMENTOMOVIMIENTO20Field;
