@@ -135,7 +135,7 @@ namespace Reporting {
 		string IReportingServices.GetDocumentPDF(bool bMono, string reportingArgs, string reportingRDLName, string reportingRDLMode, string reportingRDLPrev, String reportingRDLCopia, String reportingRDLCancel, string ReportingRDLUser, string ReportingRDLPsw, string ReportingRDLEmpresa, string ReportingRDLOut, string ReportingRDLSession) {
 			string result = "";
 			Task t = Task.Factory.StartNew(() => {
-				this.GetDocumentPDF(bMono,
+				result = this.GetDocumentPDF(bMono,
 					reportingArgs,
 					reportingRDLName,
 					reportingRDLMode,
@@ -154,11 +154,10 @@ namespace Reporting {
 		private string GetDocumentPDF(bool bMono, string reportingArgs, string reportingRDLName, string reportingRDLMode, string reportingRDLPrev, String reportingRDLCopia, String reportingRDLCancel, string ReportingRDLUser, string ReportingRDLPsw, string ReportingRDLEmpresa, string ReportingRDLOut, string ReportingRDLSession) {
 			try {
 				Globals.addSession(ReportingRDLSession);
-				while (Globals.EnUSO != "") {
+				while (Interlocked.CompareExchange(ref Globals.EnUSO, "x", "") != "") {
 					//Spin
 					Thread.Sleep(200);
 				}
-				Globals.EnUSO = "x";
 				Globals.dicSessions[ReportingRDLSession].EnUSO = "x";
 				using (Reader reader = new Reader(
 					bMono,
@@ -195,6 +194,8 @@ namespace Reporting {
 				}
 				Globals.EnUSO = "";
 				Globals.dicSessions[ReportingRDLSession].EnUSO = "";
+				Globals.removeSession(ReportingRDLSession);
+				return e.Message;
 			}
 			return "";
 

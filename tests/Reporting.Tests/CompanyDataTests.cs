@@ -33,6 +33,9 @@ namespace Reporting.Tests
             Addendas unknown = client.GetDataReport(session, "A", "999", "4");
             Assert.Null(unknown.MGW10010[0].MGW10008.CFDDOCUMENTOS);
             Assert.Null(unknown.MGW10010[0].CFDCONCEPTOS);
+
+            // A series of 12 to 19 characters is no payroll period key: it is looked for as a series.
+            Assert.Null(client.GetDataReport(session, "SERIEEXTENSA1", "1021", "4").MGW10010[0].MGW10008.CFDDOCUMENTOS);
         }
 
         [Fact]

@@ -47,5 +47,14 @@ namespace Reporting.Tests
             Assert.Equal("COPIA DEL DOCUMENTO. Documento Inválido: para efectos fiscales.", header.CTEXTOCOPIA);
             Assert.StartsWith("No se puede agregar firma digital", header.CFDDOCUMENTOS.SELLO);
         }
+
+        [Fact]
+        public void AnswersTheErrorWhenTheOutputCannotBeWritten()
+        {
+            string output = Path.Combine(service.Data, "NoExiste", "salida.xml");
+
+            Assert.NotEqual("", service.Client().GetDocumentPDF(false, ",," + service.Store("Cfdi33.xml"), "Plantilla_Generica_CFDI.rdl", "PDF", "0", "0", "0", "usuario", "", "adDEMO", output, service.Session("Contabilidad")));
+            Assert.False(File.Exists(output));
+        }
     }
 }

@@ -60,6 +60,9 @@ namespace Reporting.Tests
                 Column(report, c => c.DESCRIPCION));
             Assert.True(QrWidth(header) > 64);
             Assert.StartsWith("||1.1|A1B2C3D4-E5F6-4A7B-8C9D-0E1F2A3B4C5D|", header.CFDDOCUMENTOS.CADENAORIGINAL);
+
+            // A client that names the document by its guid may leave the folio out.
+            Assert.Equal("A1B2C3D4-E5F6-4A7B-8C9D-0E1F2A3B4C5D", service.Client().GetDataReport(service.Session("Comercial"), "", null, service.Store("Cfdi40.xml")).MGW10010[0].MGW10008.CFDDOCUMENTOS.UUID);
         }
 
         [Fact]

@@ -77,7 +77,7 @@ namespace Reporting.Com.Reporting {
 			doc1.DoctoModelo = documento.DoctoModelo;
 			#region nomina semaforo
 			//nomina en semaforo y pdf
-			if (documento.Serie != null && documento.Serie != "" && documento.Serie.Length > 11) {
+			if (documento.Serie != null && documento.Serie != "" && documento.Serie.Length > 19) {
 				Globals.ejecutaCodigoSinCOM = "1";
 				Globals.dicSessions[session.guid].ejecutaCodigoSinCOM = "1";
 				ejercicio = documento.Serie.Substring(0, 4);
@@ -85,7 +85,7 @@ namespace Reporting.Com.Reporting {
 				fechafin = documento.Serie.Substring(12, 8);
 				nombretipoperiodo = documento.Serie.Substring(20).Replace(',', separadorLlave);
 				numeroperiodo = documento.DoctoModelo;
-				codigoempleado = documento.Folio.Replace(',', separadorLlave);
+				codigoempleado = documento.Folio?.Replace(',', separadorLlave);
 				Sistemapaq = 6;
 			}
 			#endregion
@@ -98,8 +98,8 @@ namespace Reporting.Com.Reporting {
 			}
 
 			#region xb doc
-			if (documento.DoctoModelo.Length >= 32 || documento.Folio.Length >= 32) {
-				if (documento.Folio.Length >= 32) {
+			if (documento.DoctoModelo.Length >= 32 || documento.Folio?.Length >= 32) {
+				if (documento.Folio?.Length >= 32) {
 					doc1.IdSecudoc = documento.Folio;
 				} else {
 					doc1.IdSecudoc = documento.DoctoModelo;
@@ -205,6 +205,7 @@ namespace Reporting.Com.Reporting {
 					Nomina = ds.GetMetadataAppNominas(session.guid, doc1.IdSecudoc);
 				}
 			} catch {
+				Nomina = null;
 			}
 			if (doc1.IdDocto != null && doc1.IdDocto.Length < 32) {
 				try {

@@ -205,6 +205,7 @@ namespace Reporting.Com.Reporting
                 Process proceso = Process.Start(sOSET + sServidor + @"cacCBB.exe", QuoteArgument(aCadenaCBB) + " " + QuoteArgument(aArchivoCBB));
                 //Esperar a que lo realice
                 proceso.WaitForExit();
+                proceso.Dispose();
             }
         }
        
@@ -226,6 +227,7 @@ namespace Reporting.Com.Reporting
             Process proceso = Process.Start(sOSET + sServidor + @"QRCode.exe", QuoteArgument(aCadenaCBB) + " " + QuoteArgument(aArchivoCBB) + " " + (String.IsNullOrEmpty(version) ? "" : QuoteArgument(version)));
             //Esperar a que lo realice
             proceso.WaitForExit();
+            proceso.Dispose();
         }
 
         /// <summary>
@@ -506,6 +508,7 @@ namespace Reporting.Com.Reporting
                     // simply have no image.
                     System.Drawing.Image img = System.Drawing.Image.FromFile(cRutaImagen);
                     string img_codigobarras = tool.ImageToBase64(img, System.Drawing.Imaging.ImageFormat.Png);
+                    img.Dispose();
                     bB[0].MGW10008.Imagenes = new AddendasMGW10010MGW10008Imagenes();
                     bB[0].MGW10008.Imagenes.E_CBB = img_codigobarras;                    
                 }
