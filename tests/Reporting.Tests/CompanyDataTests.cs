@@ -73,19 +73,42 @@ namespace Reporting.Tests
             Assert.Equal("1740.00", header.CFDTOTALES.TOTAL);
         }
 
-        [Fact]
-        public void FillsAMovementComplementFieldOfASavedLayout()
+        /// <summary>
+        /// Adds the given tables to the forms dictionary, and saves the default layout with one
+        /// more field under the given name.
+        /// </summary>
+        private void SaveLayoutWithField(string name, string field, string tables)
         {
             IReportingServices client = service.Client();
             string dictionary = Path.Combine(service.Data, "Diccionarios", "DiccionarioFormasPreimpresasADM.xml");
-            File.WriteAllText(dictionary, File.ReadAllText(dictionary).Replace("</Diccionario>", "  <tabla nombre=\"FUNCIONES\">\n"
-                + "    <campo nombre=\"F_DATOCOMPLEMENTOMOVIMIENTO8\" tipo=\"_c\" tdoc=\"//Documento/DocumentoComercial/Adicionales/Adicional/FUNCIONES,cDatoComplemento8\" />\n  </tabla>\n</Diccionario>"));
-            Assert.True(client.SetReport("s", "Movimientos.rdl", client.GetReport("s", "Plantilla_Generica_CFDI.rdl")
-                .Replace("<Fields>", "<Fields><Field Name=\"F8\"><DataField>MGW10010.FUNCIONES.F_DATOCOMPLEMENTOMOVIMIENTO8</DataField></Field>")));
+            File.WriteAllText(dictionary, File.ReadAllText(dictionary).Replace("</Diccionario>", tables + "</Diccionario>"));
+            Assert.True(client.SetReport("s", name, client.GetReport("s", "Plantilla_Generica_CFDI.rdl")
+                .Replace("<Fields>", "<Fields><Field Name=\"Campo\"><DataField>" + field + "</DataField></Field>")));
+        }
 
-            Addendas report = client.GetDataReport(SessionWithInvoice("Contabilidad", "adFUNCIONES") + "◄0001Movimientos.rdl", "A", "1021", "4");
+        [Fact]
+        public void FillsAMovementComplementFieldOfASavedLayout()
+        {
+            SaveLayoutWithField("Movimientos.rdl", "MGW10010.FUNCIONES.F_DATOCOMPLEMENTOMOVIMIENTO8", "  <tabla nombre=\"FUNCIONES\">\n"
+                + "    <campo nombre=\"F_DATOCOMPLEMENTOMOVIMIENTO8\" tipo=\"_c\" tdoc=\"//Documento/DocumentoComercial/Adicionales/Adicional/FUNCIONES,cDatoComplemento8\" />\n  </tabla>\n");
+
+            Addendas report = service.Client().GetDataReport(SessionWithInvoice("Contabilidad", "adFUNCIONES") + "◄0001Movimientos.rdl", "A", "1021", "4");
 
             Assert.Equal("Garantia 12 meses", report.MGW10010[0].Funciones.F_DATOCOMPLEMENTOMOVIMIENTO8);
+        }
+
+        [Fact]
+        public void FillsAnExpeditionPlaceFieldFromItsOwnTableInAPreview()
+        {
+            SaveLayoutWithField("Expedicion.rdl", "MGW10010.MGW10008.CFDEMISOREXPEDIDOEN.CALLE",
+                "  <tabla nombre=\"CFDEMISOR\">\n    <campo nombre=\"CALLE\" tipo=\"_c\" tdoc=\"MGW10000.CCALLE\" />\n  </tabla>\n"
+                + "  <tabla nombre=\"CFDEMISOREXPEDIDOEN\">\n    <campo nombre=\"CALLE\" tipo=\"_c\" tdoc=\"MGW10003.CCALLE\" />\n  </tabla>\n"
+                + "  <tabla nombre=\"MGW10003\">\n    <campo nombre=\"CCALLE\" tipo=\"_c\" tdoc=\"//Documento/DocumentoComercial/Adicionales/Adicional/MGW10003,cCalle\" />\n  </tabla>\n");
+
+            // Flag 1 (a preview) takes the fields through the names of the company database.
+            Addendas report = service.Client().GetDataReport(SessionWithInvoice("Contabilidad", "adEXPEDICION") + "◄1001Expedicion.rdl", "A", "1021", "4");
+
+            Assert.Equal("Av. Juarez 15", report.MGW10010[0].MGW10008.CFDEMISOREXPEDIDOEN.CALLE);
         }
     }
 }

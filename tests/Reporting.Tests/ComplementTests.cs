@@ -100,6 +100,13 @@ namespace Reporting.Tests
                     new[] { header.CFDIMPLOCAL.TOTALDETRASLADADOS, header.CFDIMPLOCAL.TOTALDERETENCIONES, header.CFDIMPLOCAL.TRASLADOIMPLOC, header.CFDIMPLOCAL.TRASLADOTASA, header.CFDIMPLOCAL.TRASLADOIMPORTE, header.CFDIMPLOCAL.RETENCIONIMPLOC });
                 Assert.Equal(new[] { "12.5", "2.00" }, new[] { header.CFDTOTALES.FIMPUESTO_OTRO, header.CFDTOTALES.FPORC_IMPUESTO_OTRO });
             }
+
+            // The customs data of a vehicle sold, walked by hand (the document is a payroll receipt).
+            AddendasMGW10010CFDADUANERA vehicle = Report("Nomina40.xml", xml => xml.Replace("ObjetoImp=\"01\" />", "ObjetoImp=\"01\"><cfdi:ComplementoConcepto>"
+                + "<ventavehiculos:VentaVehiculos xmlns:ventavehiculos=\"http://www.sat.gob.mx/ventavehiculos\" version=\"1.1\" ClaveVehicular=\"0101001\" Niv=\"3N1AB7AP5KY\">"
+                + "<ventavehiculos:InformacionAduanera numero=\"21  47  3807  8003832\" fecha=\"2021-02-01\" aduana=\"Veracruz\" /></ventavehiculos:VentaVehiculos>"
+                + "</cfdi:ComplementoConcepto></cfdi:Concepto>")).MGW10010[0].CFDADUANERA[0];
+            Assert.Equal(new[] { "21  47  3807  8003832", "2021-02-01", "Veracruz" }, new[] { vehicle.NUMERO, vehicle.FECHA, vehicle.ADUANA });
         }
 
         [Fact]

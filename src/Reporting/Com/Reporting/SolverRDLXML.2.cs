@@ -1318,21 +1318,13 @@ namespace Reporting.Com.Reporting
                 string[] llaves = dato.Value.Split(separador);
                 string reslt = "";
                 // Each catalogue file is loaded once and then cached in the concurrent dictionary.
-                // When two threads race, the one whose TryAdd fails throws, and the catch only
-                // logs the error. That attribute is then left untranslated.
+                // It is cached only once loaded, so no thread finds it empty and a failed load is
+                // tried again; when two threads race, the copy cached first is kept.
                 if (!diccionariosTraduccionConcurrent.ContainsKey(nombreCat))
                 {
-                    if (diccionariosTraduccionConcurrent.TryAdd(nombreCat, new XmlDocument()))
-                    {
-                        // The XmlDocument is added before it has been loaded. Another thread can
-                        // find the key and query it while it is still empty. If the load fails,
-                        // the empty document stays cached.
-                        diccionariosTraduccionConcurrent[nombreCat].Load(ConfigurationManager.AppSettings["ReportingPath"] + "\\catalogos\\" + nombreCat);
-                    }
-                    else
-                    {
-                        throw new Exception("Error al tratar de añadir el catalogo: " + nombreCat + "al diccionario.");
-                    }
+                    XmlDocument catalogo = new XmlDocument();
+                    catalogo.Load(ConfigurationManager.AppSettings["ReportingPath"] + "\\catalogos\\" + nombreCat);
+                    diccionariosTraduccionConcurrent.TryAdd(nombreCat, catalogo);
                 }
                 foreach (string llaveActual in llaves)
                 { 

@@ -245,14 +245,15 @@ namespace Reporting.Com.Reporting
                                                         {
                                                             rProcesaDiccionario("V", n2.FirstChild.Attributes[J].Name, n2.FirstChild.Attributes[J].Value, reporteXML_AT, numConcepto, "", "");
                                                         }
-                                                        // This test reads the same FirstChild that was just
-                                                        // matched as VentaVehiculos, so it can only succeed
-                                                        // when that name is also InformacionAduanera.
-                                                        if (n2.FirstChild.Name == "InformacionAduanera" || n2.FirstChild.Name == "ventavehiculos:InformacionAduanera")
+                                                        // The customs data are children of VentaVehiculos.
+                                                        foreach (XmlNode n3 in n2.FirstChild.ChildNodes)
                                                         {
-                                                            for (J = 0; J < n2.FirstChild.Attributes.Count; J++)
+                                                            if (n3.Name == "InformacionAduanera" || n3.Name == "ventavehiculos:InformacionAduanera")
                                                             {
-                                                                rProcesaDiccionario("A", n2.FirstChild.Attributes[J].Name, n2.FirstChild.Attributes[J].Value, reporteXML_AT, numConcepto, "", "");
+                                                                for (J = 0; J < n3.Attributes.Count; J++)
+                                                                {
+                                                                    rProcesaDiccionario("A", n3.Attributes[J].Name, n3.Attributes[J].Value, reporteXML_AT, numConcepto, "", "");
+                                                                }
                                                             }
                                                         }
                                                     }

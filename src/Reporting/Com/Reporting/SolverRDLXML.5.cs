@@ -132,15 +132,15 @@ namespace Reporting.Com.Reporting
 
         private string CalculaTotalesBalanza(string detalle)
         {
-            string[] ldetalle = detalle.Split(new string[] { "\r\n" }, StringSplitOptions.None);
+            string[] ldetalle = detalle.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
             double saini = 0, totdeb = 0, sfin = 0, totHab = 0;
             foreach (string linea in ldetalle)
             {
                 double lsaini = 0, lsfin = 0, ltotDeb = 0, ltotHab = 0;
                 // Expects lines like "NumCta:x,SaldoIni:a,Debe:b,Haber:c,SaldFin:d", so after
-                // splitting on ',' and ':' the values sit at 3, 5, 7 and 9. A shorter line,
-                // including an empty detail string, throws IndexOutOfRange; unparsable values add
-                // 0.
+                // splitting on ',' and ':' the values sit at 3, 5, 7 and 9. Empty lines are
+                // skipped, so an empty detail string gives zero totals; a shorter line throws
+                // IndexOutOfRange, and unparsable values add 0.
                 string[] pedazos = linea.Split(new char[] { ',', ':' });
                 // double.TryParse uses the current culture, so the decimal separator it accepts
                 // follows the machine settings.
@@ -185,8 +185,9 @@ namespace Reporting.Com.Reporting
                 // Index i is 1-based and follows the position of the detail line, so auxiliary
                 // rows are taken from the account at the same position.
                 string detallito = ObtieneComplementos(reportecfdi, lDocumentoDiccionario, "AuxiliarCtas", "AuxiliarCtasDetalleAux", new int[] { i });
-                // An empty result leaves the counter unchanged so no blank row is emitted.
-                lcontador = detallito == string.Empty ? lcontador : this.procesaDetalle("AUXCTASD", "AuxiliarCtasDetalleAux", detallito, this.reporteXML_AT, lcontador, "", "");
+                // An empty result moves the counter past the account's own row, so the next
+                // account does not overwrite it.
+                lcontador = detallito == string.Empty ? lcontador + 1 : this.procesaDetalle("AUXCTASD", "AuxiliarCtasDetalleAux", detallito, this.reporteXML_AT, lcontador, "", "");
                 i++;
             }
         }
@@ -205,6 +206,7 @@ namespace Reporting.Com.Reporting
             Dictionary<string, string> codMetPago = c.getDiccionarioElemento("c_MetPago");
             foreach (string DetLinea in aValor.Split(sep, StringSplitOptions.RemoveEmptyEntries))
             {
+                int lrenglon = lcontador;
                 this.rProcesaDiccionario("AUXFOLD", "DetAuxFolDetalle", DetLinea, this.reporteXML_AT, lcontador, "", "");
 
                 detallito = ObtieneComplementos(reportecfdi, lDocumentoDiccionario, "RepAuxfol", "ComprNal", new int[] { i });
@@ -220,6 +222,8 @@ namespace Reporting.Com.Reporting
                 detallito = ObtieneComplementos(reportecfdi, lDocumentoDiccionario, "RepAuxfol", "ComprExt", new int[] { i });
                 detallito = c.reemplazar(detallito, codMetPago, "Método de Pago");
                 lcontador = detallito == string.Empty ? lcontador : this.procesaDetalle("AUXFOLD", "ComprExt", detallito, this.reporteXML_AT, lcontador, "", "");
+                // A line without vouchers still takes its own row.
+                lcontador = lcontador == lrenglon ? lcontador + 1 : lcontador;
 
                 i++;
             }
@@ -286,8 +290,8 @@ namespace Reporting.Com.Reporting
                     lcontador += lcontaloc;
                 }
                 // After the loop the counter moves past one row per transaction, on top of the
-                // voucher rows already added.
-                lcontador += NumTrans;
+                // voucher rows already added; an entry without transactions takes one row.
+                lcontador += Math.Max(NumTrans, 1);
                 Polizanum++;
             }
         }

@@ -769,6 +769,7 @@ namespace Reporting.Com.Reporting
                     }
 
                 }
+                xmlDiccionarioServidor.Close();
             }
         }
 
@@ -1170,7 +1171,7 @@ namespace Reporting.Com.Reporting
 
                         if (reporteXML_AT.ChildNodes[0].Name.ToUpper() == "ADDENDAS")
                         {
-                            if (reporteXML_AT.ChildNodes[0].FirstChild.Name.ToUpper() == "MGW10010" || reporteXML_AT.ChildNodes[1].FirstChild.Name.ToUpper() == "MOVIMIENTOS")
+                            if (reporteXML_AT.ChildNodes[0].FirstChild.Name.ToUpper() == "MGW10010" || reporteXML_AT.ChildNodes[0].FirstChild.Name.ToUpper() == "MOVIMIENTOS")
                             {
                                 XmlNode node = reporteXML_AT.ChildNodes[0].FirstChild.Clone();
                                 reporteXML_AT.ChildNodes[0].AppendChild(node);
@@ -1317,18 +1318,18 @@ namespace Reporting.Com.Reporting
                         return valor;
                     }
                 }
-                if (str.Contains(".CFDEMISOR"))
+                if (str.Contains(".CFDEMISOREXPEDIDOEN"))
                 {
-                    valor = mBuscaCampo_de_BDD("CFDEMISOR", valorDevolver);
+                    valor = mBuscaCampo_de_BDD("CFDEMISOREXPEDIDOEN", valorDevolver);
                     if (valor != "")
                     {
                         valor = "MGW10010.MGW10008." + valor;
                         return valor;
                     }
                 }
-                if (str.Contains(".CFDEMISOREXPEDIDOEN"))
+                if (str.Contains(".CFDEMISOR"))
                 {
-                    valor = mBuscaCampo_de_BDD("CFDEMISOREXPEDIDOEN", valorDevolver);
+                    valor = mBuscaCampo_de_BDD("CFDEMISOR", valorDevolver);
                     if (valor != "")
                     {
                         valor = "MGW10010.MGW10008." + valor;

@@ -420,7 +420,7 @@ namespace Reporting.Com.Reporting
                     }
                     if (rule.Attributes["Totalizar"].Value != "")
                     {
-                        addTotalesItem(rule.Attributes["Totalizar"].Value, "");
+                        addTotalesItem(rule.Attributes["Totalizar"].Value, "0");
                     }
                     if (rule.Attributes["NombreSalida"].Value != "")
                     {
@@ -538,21 +538,20 @@ namespace Reporting.Com.Reporting
                 }
             }
 
-            // A counter is advanced only when its name contains ':' and at least one attribute of
-            // this node passed the zero check. If the counter advanced before the children were
-            // visited, child rows would be written at the wrong index.
-            if (conta != "" && conta.Contains(':') && process)
-            {
-                this.aumentaContador(conta);
-            }
-
-
             if (doctoOrig.HasChildNodes)
             {
                 foreach (XmlNode child in doctoOrig.ChildNodes)
                 {
                     this.procesaXML(child, xmlRulesDictionary, path, parametros);
                 }
+            }
+
+            // A counter is advanced only when its name contains ':' and at least one attribute of
+            // this node passed the zero check. It advances after the children were visited, so
+            // child rows are written at this node's index.
+            if (conta != "" && conta.Contains(':') && process)
+            {
+                this.aumentaContador(conta);
             }
         }
 

@@ -235,13 +235,13 @@ namespace Reporting.Com.Reporting
                 i = 0;
                 if (aPosicion == 0)
                 {
-                    if (alista.IndexOf(",") == -1)
+                    if (alista.IndexOf(aCaracter) == -1)
                     {
                         resultado = alista;
                     }
                     else
                     {
-                        resultado = (alista.Substring(0, alista.IndexOf(",")));
+                        resultado = (alista.Substring(0, alista.IndexOf(aCaracter)));
                     }
                     return resultado;
                 }
