@@ -19,60 +19,57 @@ namespace Reporting {
 	internal class ReportingServices : IReportingServices {
 		#region Addenda CFDI ADMINPAQ
 		public Addendas GetDataReport(string session, string serie, string folio, string doctoModelo) {
-			Addendas Addenda = null; ;
-            if (Addenda == null) {
-                string strRPTPath = "Plantilla_Generica_CFDI.rdl";
-                string strParam = "0001";
+			Addendas Addenda = null;
+            string strRPTPath = "Plantilla_Generica_CFDI.rdl";
+            string strParam = "0001";
+            try {
+                int cmde = session.IndexOf("<");
+                if (cmde != -1 && session.Length > cmde + 4) {
+                    strParam = session.Substring(cmde + 1, 3); //parametros
+                    strRPTPath = session.Substring(cmde + 4); //Nombre del reporte
+                    session = session.Substring(0, cmde);
+                }
+                cmde = session.IndexOf("◄");
+                if (cmde != -1 && session.Length > cmde + 5) {
+                    strParam = session.Substring(cmde + 1, 4); //parametros
+                    strRPTPath = session.Substring(cmde + 5); //Nombre del reporte
+                    session = session.Substring(0, cmde);
+                }
+                //AQUI CREAR EL SESION
+                DalrirenEntities.Sessions.Session Session = new DalrirenEntities.Sessions.Session() { guid = session };
+
+                AddendaDAO addendaDAO = new AddendaDAO();
+
+                DalrirenReferences.AdminpaqsdkServices.Documento doc = new DalrirenReferences.AdminpaqsdkServices.Documento();
+                doc.Serie = serie;
+                doc.Folio = folio;
+                doc.DoctoModelo = doctoModelo;
+                //fac pdv
+                Globals.sistemaPAQ = 0;
+                Globals.RenglonesDetalle = "13";
+                //fac pdv
+                Globals.PrintValueZero = "1";
+                Addenda = addendaDAO.GetAddendas(
+                    Session,
+                    doc,
+                    strRPTPath,
+                    strParam
+                    );
+            } catch (Exception e) {
+                //Para eliminar la penalizacion por demasiados accesos simultaneos a un archivo
+                Thread.Sleep(100);
+                Application.DoEvents();
+                Thread.Sleep(100);
+                Application.DoEvents();
+                string sErrorStr = "E_reportingservicesGetDataReport";
+                string sError = session + " s=" + serie + " f=" + folio + " td=" + doctoModelo + " p=" + strParam + " r=" + strRPTPath;
+                sError = sError + " - " + e.Message + " Inner: " + e.InnerException + " StackTrace: " + e.StackTrace;
                 try {
-                    int cmde = 0;
-                    cmde = session.IndexOf("<");
-                    if (cmde != -1 && session.Length > cmde + 4) {
-                        strParam = session.Substring(cmde + 1, 3); //parametros
-                        strRPTPath = session.Substring(cmde + 4); //Nombre del reporte
-                        session = session.Substring(0, cmde);
+                    if (Directory.Exists(@"\cac\")) {
+                        File.WriteAllLines(@"\cac\CAC_" + sErrorStr + ".txt", sError.Split('⌂'));
                     }
-                    cmde = session.IndexOf("◄");
-                    if (cmde != -1 && session.Length > cmde + 5) {
-                        strParam = session.Substring(cmde + 1, 4); //parametros
-                        strRPTPath = session.Substring(cmde + 5); //Nombre del reporte
-                        session = session.Substring(0, cmde);
-                    }
-                    //AQUI CREAR EL SESION
-                    DalrirenEntities.Sessions.Session Session = new DalrirenEntities.Sessions.Session() { guid = session };
+                } catch {
 
-                    AddendaDAO addendaDAO = new AddendaDAO();
-
-                    DalrirenReferences.AdminpaqsdkServices.Documento doc = new DalrirenReferences.AdminpaqsdkServices.Documento();
-                    doc.Serie = serie;
-                    doc.Folio = folio;
-                    doc.DoctoModelo = doctoModelo;
-                    //fac pdv
-                    Globals.sistemaPAQ = 0;
-                    Globals.RenglonesDetalle = "13";
-                    //fac pdv
-                    Globals.PrintValueZero = "1";
-                    Addenda = addendaDAO.GetAddendas(
-                        Session,
-                        doc,
-                        strRPTPath,
-                        strParam
-                        );
-                } catch (Exception e) {
-                    //Para eliminar la penalizacion por demasiados accesos simultaneos a un archivo
-                    Thread.Sleep(100);
-                    Application.DoEvents();
-                    Thread.Sleep(100);
-                    Application.DoEvents();
-                    string sErrorStr = "E_reportingservicesGetDataReport";
-                    string sError = "" + session + " s=" + serie + " f=" + folio + " td=" + doctoModelo + " p=" + strParam + " r=" + strRPTPath;
-                    sError = sError + " - " + e.Message + " Inner: " + e.InnerException + " StackTrace: " + e.StackTrace;
-                    try {
-                        if (Directory.Exists(@"\cac\")) {
-                            File.WriteAllLines(@"\cac\CAC_" + sErrorStr + ".txt", sError.Split('⌂'));
-                        }
-                    } catch {
-
-                    }
                 }
             }
             return Addenda;
@@ -86,9 +83,7 @@ namespace Reporting {
 		}
 		public bool SetReporte(string session, string name, string report, int aplicacion) {
 			ReportsDAO reportsDAO = new ReportsDAO();
-			bool isSetted = false;
-			isSetted = reportsDAO.SetReport(session, name, report, aplicacion);
-			return isSetted;
+			return reportsDAO.SetReport(session, name, report, aplicacion);
 		}
 
 		public List<FileExtInfo> GetReportes(int aplicacion) {
@@ -108,9 +103,7 @@ namespace Reporting {
 
 		public bool SetReport(string session, string name, string report) {
 			ReportsDAO reportsDAO = new ReportsDAO();
-			bool isSetted = false;
-			isSetted = reportsDAO.SetReport(session, name, report);
-			return isSetted;
+			return reportsDAO.SetReport(session, name, report);
 		}
 		public List<FileExtInfo> GetReports() {
 			ReportsDAO reportsDAO = new ReportsDAO();
@@ -183,7 +176,7 @@ namespace Reporting {
 				Globals.removeSession(ReportingRDLSession);
 			} catch (Exception e) {
 				string sErrorStr = "E_reportingservicesGetDocumentPDF";
-				string sError = "" + "s=" + ReportingRDLSession + " arg=" + reportingArgs + " o=" + ReportingRDLOut;
+				string sError = "s=" + ReportingRDLSession + " arg=" + reportingArgs + " o=" + ReportingRDLOut;
 				sError = sError + " - " + e.Message + " Inner: " + e.InnerException + " StackTrace: " + e.StackTrace;
 				try {
 					if (Directory.Exists(@"\cac\")) {

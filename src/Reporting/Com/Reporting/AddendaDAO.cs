@@ -56,7 +56,6 @@ namespace Reporting.Com.Reporting {
 			string resultCriteriaFindDocBDD = "";
 			string criteria = "";
 			string parametrosConex = "";
-			string r = "ctdummyx";
 			char separadorLlave = '■';
 
 
@@ -67,11 +66,9 @@ namespace Reporting.Com.Reporting {
 			int Sistemapaq = session.aplication?.type != null ? (int)session.aplication?.type : 0;
 			Globals.addSession(session.guid);
 			Globals.dicSessions[session.guid].ejecutaCodigoSinCOM = Sistemapaq == 0 || Sistemapaq == 1 || Sistemapaq == 2 || Sistemapaq == 3 || Sistemapaq == 7 ? "1" : "0";
-			string ReportingPath = System.Configuration.ConfigurationManager.AppSettings["ReportingPath"];
-			r = getCompanyName(session);
+			string empresa = getCompanyName(session);
 
-			DalrirenReferences.AdminpaqsdkServices.Documento doc1 = null;
-			doc1 = new DalrirenReferences.AdminpaqsdkServices.Documento();
+			DalrirenReferences.AdminpaqsdkServices.Documento doc1 = new DalrirenReferences.AdminpaqsdkServices.Documento();
 			doc1.Serie = documento.Serie;
 			doc1.Folio = documento.Folio;
 			doc1.DoctoModelo = documento.DoctoModelo;
@@ -119,7 +116,7 @@ namespace Reporting.Com.Reporting {
 												criteria,//criteriaFindDoc,
 												string.Empty,//catalogIdentifier,
 												1,//selectionMode,
-												r, //companyName,
+												empresa, //companyName,
 												parametrosConex,//parametrosConex,
 												session.guid,
 												"1",//rutaAstraEmpresa,
@@ -168,7 +165,7 @@ namespace Reporting.Com.Reporting {
 												criteria,//criteriaFindDoc,
 												identificador,//catalogIdentifier,
 												1,//selectionMode,
-												r, //companyName,
+												empresa, //companyName,
 												parametrosConex,//parametrosConex,
 												session.guid,
 												"1",//rutaAstraEmpresa,
@@ -183,9 +180,9 @@ namespace Reporting.Com.Reporting {
 				}
 			}
 			#endregion
-			SolverRDLXML base1 = new SolverRDLXML();
-			base1.setSession(session.guid);
-			base1.m_Debug("llavcompuesta", documento.Serie + " " + documento.Folio + " " + documento.DoctoModelo + " " + documento.IdDocto + " " + documento.IdSecudoc);
+			SolverRDLXML solver = new SolverRDLXML();
+			solver.setSession(session.guid);
+			solver.m_Debug("llavcompuesta", documento.Serie + " " + documento.Folio + " " + documento.DoctoModelo + " " + documento.IdDocto + " " + documento.IdSecudoc);
 			DalrirenReferences.DigitalStorageServices.DigitalStorageClient ds = new DalrirenReferences.DigitalStorageServices.DigitalStorageClient();
 			XmlDocument cfdiXML = new XmlDocument();
 			cfdiXML.XmlResolver = null;
@@ -197,7 +194,7 @@ namespace Reporting.Com.Reporting {
 					cfdiXML.LoadXml(cfdiXMLCadena);
 				}
 			} catch (Exception e) {
-				base1.m_Debug("getADDDoc", e.Message);
+				solver.m_Debug("getADDDoc", e.Message);
 			}
 			DalrirenReferences.DigitalStorageServices.AdditionalNominas Nomina = new DalrirenReferences.DigitalStorageServices.AdditionalNominas();
 			try {
@@ -236,9 +233,9 @@ namespace Reporting.Com.Reporting {
 				}
 			} else {
 				string ReportingPath1 = System.Configuration.ConfigurationManager.AppSettings["ReportingPath"];
-				ReportingPath1 = base1.mRegresaRutaReporte(ReportingPath1, FormatoReporte);
+				ReportingPath1 = solver.mRegresaRutaReporte(ReportingPath1, FormatoReporte);
 			}
-			Addendas addenda = deserializeAddenda(base1.transformacion(cfdiXML, FormatoReporte, parametros, session, intIddocto, criteria, r, parametrosConex));
+			Addendas addenda = deserializeAddenda(solver.transformacion(cfdiXML, FormatoReporte, parametros, session, intIddocto, criteria, empresa, parametrosConex));
 
 
 

@@ -171,7 +171,7 @@ namespace Reporting.Com.Reporting
             try 
             {
                 QRSetMessage(aCadenaCBB);
-                QRSetBackColor(255, 255, 255); ;
+                QRSetBackColor(255, 255, 255);
                 QRSetBarColor(0, 0, 0);
                 QRConfigure(0, 3, 0);
                 QRAppearance(0.05, 1, 0);
@@ -190,19 +190,18 @@ namespace Reporting.Com.Reporting
             }
             catch 
             {
-                string sOSET = "";
                 string sServidor = @"Servidor de Aplicaciones\";
                 // The install directory is read from the 64-bit registry view first, then from the
                 // Wow6432Node view. If both lookups return null, the next line throws.
-                sOSET = (string)Registry.GetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Computación en Acción, SA CV\CONTPAQ I Servidor de Aplicaciones\", "DIRECTORIOBASE", null);
-                if (sOSET == null)
-                    sOSET = (string)Registry.GetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Wow6432Node\Computación en Acción, SA CV\CONTPAQ I Servidor de Aplicaciones\", "DIRECTORIOBASE", null);
+                string sDirectorioBase = (string)Registry.GetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Computación en Acción, SA CV\CONTPAQ I Servidor de Aplicaciones\", "DIRECTORIOBASE", null);
+                if (sDirectorioBase == null)
+                    sDirectorioBase = (string)Registry.GetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Wow6432Node\Computación en Acción, SA CV\CONTPAQ I Servidor de Aplicaciones\", "DIRECTORIOBASE", null);
 
                 // The path must end in a backslash before the executable's relative path is
                 // appended.
-                if (sOSET[sOSET.Length - 1].ToString() != @"\")
-                    sOSET += @"\";
-                Process proceso = Process.Start(sOSET + sServidor + @"cacCBB.exe", QuoteArgument(aCadenaCBB) + " " + QuoteArgument(aArchivoCBB));
+                if (sDirectorioBase[sDirectorioBase.Length - 1].ToString() != @"\")
+                    sDirectorioBase += @"\";
+                Process proceso = Process.Start(sDirectorioBase + sServidor + @"cacCBB.exe", QuoteArgument(aCadenaCBB) + " " + QuoteArgument(aArchivoCBB));
                 //Esperar a que lo realice
                 proceso.WaitForExit();
                 proceso.Dispose();
@@ -216,15 +215,14 @@ namespace Reporting.Com.Reporting
         /// </summary>
         public void generarCBB(string aCadenaCBB, string aArchivoCBB,string version)
         {
-            string sOSET = "";
             string sServidor = @"Servidor de Aplicaciones\";
-            sOSET = (string)Registry.GetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Computación en Acción, SA CV\CONTPAQ I Servidor de Aplicaciones\", "DIRECTORIOBASE", null);
-            if (sOSET == null)
-                sOSET = (string)Registry.GetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Wow6432Node\Computación en Acción, SA CV\CONTPAQ I Servidor de Aplicaciones\", "DIRECTORIOBASE", null);
+            string sDirectorioBase = (string)Registry.GetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Computación en Acción, SA CV\CONTPAQ I Servidor de Aplicaciones\", "DIRECTORIOBASE", null);
+            if (sDirectorioBase == null)
+                sDirectorioBase = (string)Registry.GetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Wow6432Node\Computación en Acción, SA CV\CONTPAQ I Servidor de Aplicaciones\", "DIRECTORIOBASE", null);
 
-            if (sOSET[sOSET.Length - 1].ToString() != @"\")
-                sOSET += @"\";
-            Process proceso = Process.Start(sOSET + sServidor + @"QRCode.exe", QuoteArgument(aCadenaCBB) + " " + QuoteArgument(aArchivoCBB) + " " + (String.IsNullOrEmpty(version) ? "" : QuoteArgument(version)));
+            if (sDirectorioBase[sDirectorioBase.Length - 1].ToString() != @"\")
+                sDirectorioBase += @"\";
+            Process proceso = Process.Start(sDirectorioBase + sServidor + @"QRCode.exe", QuoteArgument(aCadenaCBB) + " " + QuoteArgument(aArchivoCBB) + " " + (String.IsNullOrEmpty(version) ? "" : QuoteArgument(version)));
             //Esperar a que lo realice
             proceso.WaitForExit();
             proceso.Dispose();
@@ -237,8 +235,7 @@ namespace Reporting.Com.Reporting
         /// </summary>
         public string armarCadenaCBB(string aRFCEmisor, string aRFCReceptor, double aImporte, string aUUID)
         {
-            string total = "";
-            total = String.Format("{0:0000000000.000000}", aImporte);
+            string total = String.Format("{0:0000000000.000000}", aImporte);
             return "?re=" + aRFCEmisor.ToUpper() + "&rr=" + aRFCReceptor.ToUpper() + "&tt=" + total.ToUpper() + "&id=" + aUUID.ToUpper();
         }
 
@@ -387,8 +384,8 @@ namespace Reporting.Com.Reporting
                 string aCFDDOCUMENTOSCADENAORIGINAL = "";
                 // "-w" is a starting value that no page counter or copy field is expected to
                 // match, so the first row is always processed.
-                string awhile01_BorderStyle = "-w";
-                string awhile01_TargetHDC = "-w";
+                string paginaAnterior = "-w";
+                string copiaAnterior = "-w";
                 for (int i = 0; i < a.MGW10010.Count(); i++) 
                 {
                   
@@ -400,7 +397,7 @@ namespace Reporting.Com.Reporting
                         // The image and original string are set only when the page counter or copy
                         // value changes from the previous row. Consecutive rows with the same pair
                         // are left as they are.
-                        if (awhile01_BorderStyle != a.MGW10010[i].MGW10008.CCONTADORPAGINA || awhile01_TargetHDC != a.MGW10010[i].MGW10008.CCOPIA)
+                        if (paginaAnterior != a.MGW10010[i].MGW10008.CCONTADORPAGINA || copiaAnterior != a.MGW10010[i].MGW10008.CCOPIA)
                         {
                             
                             a.MGW10010[i].MGW10008.Imagenes.E_CBB = codigo;
@@ -461,8 +458,8 @@ namespace Reporting.Com.Reporting
                             }
                             catch { }
 
-                            awhile01_BorderStyle = a.MGW10010[i].MGW10008.CCONTADORPAGINA; //CCONTADORPAGINA
-                            awhile01_TargetHDC = a.MGW10010[i].MGW10008.CCOPIA; //CCOPIA
+                            paginaAnterior = a.MGW10010[i].MGW10008.CCONTADORPAGINA; //CCONTADORPAGINA
+                            copiaAnterior = a.MGW10010[i].MGW10008.CCOPIA; //CCOPIA
 
                         }
                     

@@ -244,7 +244,7 @@ namespace Reporting.Com.Reporting
                     case "total":
                         // "total" keeps cNombre empty, so it is written to the header table
                         // itself, not to MGW10045.
-                        cCampoTabla = "cTotal"; ;
+                        cCampoTabla = "cTotal";
                         break;
                     case "tipodecomprobante":
                         //cTipoDeComprobante
