@@ -130,7 +130,7 @@ namespace Reporting.Com.Reporting
                 // document, so every field produces an empty segment.
                 tdocumentoXMLxmldic.LoadXml(strtotales);
                 m_Debug("COMXML", tdocumentoXMLxmldic.InnerXml);
-                tdocumentoCompac = tdocumentoXMLxmldic.InnerXml.ToString();
+                tdocumentoCompac = tdocumentoXMLxmldic.InnerXml;
             }
             catch (Exception ex)
             {

@@ -71,7 +71,7 @@ namespace Reporting.Com.Reporting
                     {
                         // The target skeleton must exist before any rProcesaDiccionario call,
                         // because every mapped value is written into its MGW10010/MGW10008 node.
-                        reporteXML_AT.LoadXml("<?xml version=\"1.0\" encoding=\"utf-8\"?><Addendas xmlns = \"http://tempuri.org/XMLSchema.xsd\"><" + "MGW10010><MGW10008" + "/></MGW10010></Addendas>");
+                        reporteXML_AT.LoadXml("<?xml version=\"1.0\" encoding=\"utf-8\"?><Addendas xmlns = \"http://tempuri.org/XMLSchema.xsd\"><MGW10010><MGW10008/></MGW10010></Addendas>");
                         for (int i = 0; i < reportecfdi.DocumentElement.Attributes.Count; i++)
                         {
                             // Root attributes are mapped with type "8", the document header
@@ -109,7 +109,7 @@ namespace Reporting.Com.Reporting
                                             }
                                         }
                                     }
-                                    catch { ; }
+                                    catch { }
                                     try
                                     {
                                         if (n1 != null)
@@ -126,7 +126,7 @@ namespace Reporting.Com.Reporting
                                             }
                                         }
                                     }
-                                    catch { ; }
+                                    catch { }
 
                                     try
                                     {
@@ -141,7 +141,7 @@ namespace Reporting.Com.Reporting
                                             }
                                         }
                                     }
-                                    catch { ; }
+                                    catch { }
                                 }
                             }
                             if (n.Name == "Receptor" || n.Name == "cfdi:Receptor" || n.Name == "cfd:Receptor")
@@ -165,7 +165,7 @@ namespace Reporting.Com.Reporting
                                         }
                                     }
                                 }
-                                catch { ; }
+                                catch { }
                                 // Rcalle, Rext and Rint are filled as a side effect of the "R"
                                 // dictionary calls above. The combined street line is written only
                                 // when both street and exterior number were found. For example,
@@ -663,7 +663,7 @@ namespace Reporting.Com.Reporting
                             {
                                 processDocument("SolverXSLT2.0.xslt", reportecfdi);
                             }
-                            else if (ATcfdiAttr.Value == "3.3")
+                            else
                             {
                                 processDocument("CFDI33.xslt", reportecfdi);
                                 if (reportecfdiN_NOMINA != null)
@@ -686,7 +686,7 @@ namespace Reporting.Com.Reporting
                             {
                                 processDocument("CatalogoCuentasXSLT.xslt", reportecfdi);
                             }
-                            else if (ATcfdiAttr.Value == "1.3")
+                            else
                             {
                                 processDocument("CatalogoCuentas13.xslt", reportecfdi);
                             }
@@ -697,7 +697,7 @@ namespace Reporting.Com.Reporting
                             {
                                 processDocument("BalanzaXSLT.xslt", reportecfdi);
                             }
-                            else if (ATcfdiAttr.Value == "1.3")
+                            else
                             {
                                 processDocument("Balanza13.xslt", reportecfdi);
                             }
@@ -708,7 +708,7 @@ namespace Reporting.Com.Reporting
                             {
                                 processDocument("AuxiliarCuentasXSLT.xslt", reportecfdi);
                             }
-                            else if (ATcfdiAttr.Value == "1.3")
+                            else
                             {
                                 processDocument("AuxiliarCuentas13.xslt", reportecfdi);
                             }
@@ -719,7 +719,7 @@ namespace Reporting.Com.Reporting
                             {
                                 processDocument("AuxiliarFoliosXSLT.xslt", reportecfdi);
                             }
-                            else if (ATcfdiAttr.Value == "1.3")
+                            else
                             {
                                 processDocument("AuxiliarFolios13.xslt", reportecfdi);
                             }
@@ -730,7 +730,7 @@ namespace Reporting.Com.Reporting
                             {
                                 processDocument("PolizaXSLT2.0.xslt", reportecfdi);
                             }
-                            else if (ATcfdiAttr.Value == "1.3")
+                            else
                             {
                                 processDocument("Poliza13.xslt", reportecfdi);
                             }
@@ -746,7 +746,7 @@ namespace Reporting.Com.Reporting
             else
             {
                 // define un XML sin Contenido introduciendo las cadenas de introducción y el tag de cierre 
-                reporteXML_AT.LoadXml("<?xml version=\"1.0\" encoding=\"utf-8\"?><Addendas xmlns = \"http://tempuri.org/XMLSchema.xsd\"><" + "MGW10010><MGW10008" + "/></MGW10010></Addendas>");
+                reporteXML_AT.LoadXml("<?xml version=\"1.0\" encoding=\"utf-8\"?><Addendas xmlns = \"http://tempuri.org/XMLSchema.xsd\"><MGW10010><MGW10008/></MGW10010></Addendas>");
             }
 
 
@@ -819,7 +819,7 @@ namespace Reporting.Com.Reporting
 
             //pasa el XML a una cadena de caracteres tipo String para poder reemplazar las cadenas de caracteres que estan dentro del precesamiento que se le hiso en la XLST para que se transforme a un ReportFromATBase que reconoce el reporte.
 
-            string xml = reporteXML_AT.InnerXml.ToString();
+            string xml = reporteXML_AT.InnerXml;
             // Namespace declarations are removed as text because the report layout matches the
             // renamed elements without a namespace.
             xml = xml.Replace("xmlns=\"http://www.sat.gob.mx/cfd/2\"", " ");
@@ -859,7 +859,7 @@ namespace Reporting.Com.Reporting
             paginacionXhoja(reporteXML_AT);
 
             //pasa el XML a una cadena de caracteres tipo String para poder reemplazar las cadenas de caracteres que estan dentro del precesamiento que se le hiso en la XLST para que se transforme a un ReportFromATBase que reconoce el reporte.
-            xml = reporteXML_AT.InnerXml.ToString();
+            xml = reporteXML_AT.InnerXml;
             // The namespace strip is repeated because complementador may bring back nodes that
             // carry namespace declarations.
             xml = xml.Replace("xmlns=\"http://www.sat.gob.mx/cfd/2\"", " ");

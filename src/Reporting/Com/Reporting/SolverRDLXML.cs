@@ -45,14 +45,11 @@ namespace Reporting.Com.Reporting
         /// </summary>
         public void paginacionXhoja(XmlDocument reporteXML_AT)
         {
-            int renglonesPorPagina = 0, copias = 0, contadorD = 1, totalPaginas = 1;
-            string DE = " ", CERO = " ";
+            int renglonesPorPagina = 0, copias = 0, paginaActual = 1, totalPaginas = 1;
+            string rellenoPagina = " ", rellenoTotal = " ";
 
-            renglonesPorPagina = Convert.ToInt32(Globals.RenglonesDetalle);
-            // The session value overwrites the global one read just above, so only the session
-            // setting takes effect; the same holds for copies below.
+            // Only the session's settings count, not the global ones.
             renglonesPorPagina = Convert.ToInt32(Globals.dicSessions[guidSession].RenglonesDetalle);
-            copias = Convert.ToInt32(Globals.Copias);
             copias = Convert.ToInt32(Globals.dicSessions[guidSession].Copias);
             int cuentaDeDesc;
             // Zero rows per page means no pagination: every row is labelled page 1 of 1 and no
@@ -71,15 +68,15 @@ namespace Reporting.Com.Reporting
                                 System.Xml.XmlAttribute CIDDOCUMENTOREPORTEPAGINA = reporteXML_AT.CreateAttribute("CIDDOCUMENTOREPORTEPAGINA");
                                 CIDDOCUMENTOREPORTEPAGINA.Value = "    1    ";
                                 y.Attributes.Append(CIDDOCUMENTOREPORTEPAGINA);
-                                System.Xml.XmlAttribute CIDDOCUMENTOREPORTEPAGINA1 = reporteXML_AT.CreateAttribute("CCOPIA");
-                                CIDDOCUMENTOREPORTEPAGINA1.Value = "";
-                                y.Attributes.Append(CIDDOCUMENTOREPORTEPAGINA1);
-                                System.Xml.XmlAttribute CIDDOCUMENTOREPORTEPAGINA2 = reporteXML_AT.CreateAttribute("CCONTADORPAGINA");
-                                CIDDOCUMENTOREPORTEPAGINA2.Value = contadorD.ToString();
-                                y.Attributes.Append(CIDDOCUMENTOREPORTEPAGINA2);
-                                System.Xml.XmlAttribute CIDDOCUMENTOREPORTEPAGINA3 = reporteXML_AT.CreateAttribute("CTOTALPAGINAS");
-                                CIDDOCUMENTOREPORTEPAGINA3.Value = totalPaginas.ToString();
-                                y.Attributes.Append(CIDDOCUMENTOREPORTEPAGINA3);
+                                System.Xml.XmlAttribute CCOPIA = reporteXML_AT.CreateAttribute("CCOPIA");
+                                CCOPIA.Value = "";
+                                y.Attributes.Append(CCOPIA);
+                                System.Xml.XmlAttribute CCONTADORPAGINA = reporteXML_AT.CreateAttribute("CCONTADORPAGINA");
+                                CCONTADORPAGINA.Value = paginaActual.ToString();
+                                y.Attributes.Append(CCONTADORPAGINA);
+                                System.Xml.XmlAttribute CTOTALPAGINAS = reporteXML_AT.CreateAttribute("CTOTALPAGINAS");
+                                CTOTALPAGINAS.Value = totalPaginas.ToString();
+                                y.Attributes.Append(CTOTALPAGINAS);
                             }
                     }
                 }
@@ -125,11 +122,11 @@ namespace Reporting.Com.Reporting
                     // e.g. " 1 de  3" next to "10 de 12".
                     if (totalPaginas < 10)
                     {
-                        CERO = " ";
+                        rellenoTotal = " ";
                     }
                     else
                     {
-                        CERO = "";
+                        rellenoTotal = "";
                     }
                     cuentaDeDesc = 1;
                 }
@@ -144,30 +141,30 @@ namespace Reporting.Com.Reporting
                     if (y.Name == "MGW10008")
                     {
                         System.Xml.XmlAttribute CIDDOCUMENTOREPORTEPAGINA = reporteXML_AT.CreateAttribute("CIDDOCUMENTOREPORTEPAGINA");
-                        CIDDOCUMENTOREPORTEPAGINA.Value = DE + contadorD.ToString() + " de " + CERO + totalPaginas.ToString();
+                        CIDDOCUMENTOREPORTEPAGINA.Value = rellenoPagina + paginaActual.ToString() + " de " + rellenoTotal + totalPaginas.ToString();
                         y.Attributes.Append(CIDDOCUMENTOREPORTEPAGINA);
-                        System.Xml.XmlAttribute CIDDOCUMENTOREPORTEPAGINA1 = reporteXML_AT.CreateAttribute("CCOPIA");
-                        CIDDOCUMENTOREPORTEPAGINA1.Value = "";
-                        y.Attributes.Append(CIDDOCUMENTOREPORTEPAGINA1);
-                        System.Xml.XmlAttribute CIDDOCUMENTOREPORTEPAGINA2 = reporteXML_AT.CreateAttribute("CCONTADORPAGINA");
-                        CIDDOCUMENTOREPORTEPAGINA2.Value = contadorD.ToString();
-                        y.Attributes.Append(CIDDOCUMENTOREPORTEPAGINA2);
-                        System.Xml.XmlAttribute CIDDOCUMENTOREPORTEPAGINA3 = reporteXML_AT.CreateAttribute("CTOTALPAGINAS");
-                        CIDDOCUMENTOREPORTEPAGINA3.Value = totalPaginas.ToString();
-                        y.Attributes.Append(CIDDOCUMENTOREPORTEPAGINA3);
+                        System.Xml.XmlAttribute CCOPIA = reporteXML_AT.CreateAttribute("CCOPIA");
+                        CCOPIA.Value = "";
+                        y.Attributes.Append(CCOPIA);
+                        System.Xml.XmlAttribute CCONTADORPAGINA = reporteXML_AT.CreateAttribute("CCONTADORPAGINA");
+                        CCONTADORPAGINA.Value = paginaActual.ToString();
+                        y.Attributes.Append(CCONTADORPAGINA);
+                        System.Xml.XmlAttribute CTOTALPAGINAS = reporteXML_AT.CreateAttribute("CTOTALPAGINAS");
+                        CTOTALPAGINAS.Value = totalPaginas.ToString();
+                        y.Attributes.Append(CTOTALPAGINAS);
                     }
                 // Resetting to 0 here and then incrementing below makes the next row count as 1 on
                 // the new page.
                 if (cuentaDeDesc == renglonesPorPagina)
                 {
-                    contadorD = contadorD + 1;
-                    if (contadorD < 10)
+                    paginaActual = paginaActual + 1;
+                    if (paginaActual < 10)
                     {
-                        DE = " ";
+                        rellenoPagina = " ";
                     }
                     else
                     {
-                        DE = "";
+                        rellenoPagina = "";
                     }
                     cuentaDeDesc = 0;
                 }
@@ -182,17 +179,17 @@ namespace Reporting.Com.Reporting
                     //MGW10010
                     System.Xml.XmlNode y = reporteXML_AT.DocumentElement.AppendChild(reporteXML_AT.CreateElement("MGW10010")).AppendChild(reporteXML_AT.CreateElement("MGW10008"));
                     System.Xml.XmlAttribute CIDDOCUMENTOREPORTEPAGINA = reporteXML_AT.CreateAttribute("CIDDOCUMENTOREPORTEPAGINA");
-                    CIDDOCUMENTOREPORTEPAGINA.Value = DE + contadorD.ToString() + " de " + CERO + totalPaginas.ToString();
+                    CIDDOCUMENTOREPORTEPAGINA.Value = rellenoPagina + paginaActual.ToString() + " de " + rellenoTotal + totalPaginas.ToString();
                     y.Attributes.Append(CIDDOCUMENTOREPORTEPAGINA);
-                    System.Xml.XmlAttribute CIDDOCUMENTOREPORTEPAGINA1 = reporteXML_AT.CreateAttribute("CCOPIA");
-                    CIDDOCUMENTOREPORTEPAGINA1.Value = "";
-                    y.Attributes.Append(CIDDOCUMENTOREPORTEPAGINA1);
-                    System.Xml.XmlAttribute CIDDOCUMENTOREPORTEPAGINA2 = reporteXML_AT.CreateAttribute("CCONTADORPAGINA");
-                    CIDDOCUMENTOREPORTEPAGINA2.Value = contadorD.ToString();
-                    y.Attributes.Append(CIDDOCUMENTOREPORTEPAGINA2);
-                    System.Xml.XmlAttribute CIDDOCUMENTOREPORTEPAGINA3 = reporteXML_AT.CreateAttribute("CTOTALPAGINAS");
-                    CIDDOCUMENTOREPORTEPAGINA3.Value = totalPaginas.ToString();
-                    y.Attributes.Append(CIDDOCUMENTOREPORTEPAGINA3);
+                    System.Xml.XmlAttribute CCOPIA = reporteXML_AT.CreateAttribute("CCOPIA");
+                    CCOPIA.Value = "";
+                    y.Attributes.Append(CCOPIA);
+                    System.Xml.XmlAttribute CCONTADORPAGINA = reporteXML_AT.CreateAttribute("CCONTADORPAGINA");
+                    CCONTADORPAGINA.Value = paginaActual.ToString();
+                    y.Attributes.Append(CCONTADORPAGINA);
+                    System.Xml.XmlAttribute CTOTALPAGINAS = reporteXML_AT.CreateAttribute("CTOTALPAGINAS");
+                    CTOTALPAGINAS.Value = totalPaginas.ToString();
+                    y.Attributes.Append(CTOTALPAGINAS);
                 }
             }
             // Copying runs after padding and takes in the padded blank rows, so each copy repeats
@@ -219,8 +216,6 @@ namespace Reporting.Com.Reporting
                     }
                 }
             }
-
-            return;
         }
 
         [Obsolete("Obsoleto. Nunca se uso")]
@@ -300,8 +295,8 @@ namespace Reporting.Com.Reporting
         {
             // One attribute node can belong to only one element, so every path returns right after
             // the first Append.
-            System.Xml.XmlAttribute CIDDOCUMENTOREPORTEPAGINA = reporteXML_AT.CreateAttribute(campo);
-            CIDDOCUMENTOREPORTEPAGINA.Value = valor;
+            System.Xml.XmlAttribute atributo = reporteXML_AT.CreateAttribute(campo);
+            atributo.Value = valor;
             int bandera = 0;
             if (n1.ToUpper() == "MGW10010")
             {
@@ -315,7 +310,7 @@ namespace Reporting.Com.Reporting
                         // is past the last row nothing is written.
                         if (cuenta == renglon)
                         {
-                            x.Attributes.Append(CIDDOCUMENTOREPORTEPAGINA);
+                            x.Attributes.Append(atributo);
                             return;
                         }
                         cuenta++;
@@ -333,7 +328,7 @@ namespace Reporting.Com.Reporting
                             foreach (XmlNode child in x.ChildNodes)
                                 if (child.Name.ToUpper() == n2.ToUpper())
                                 {
-                                    child.Attributes.Append(CIDDOCUMENTOREPORTEPAGINA);
+                                    child.Attributes.Append(atributo);
                                     bandera = 1;
                                     return;
                                 }
@@ -342,7 +337,7 @@ namespace Reporting.Com.Reporting
                                 try
                                 {
                                     XmlElement x2 = reporteXML_AT.CreateElement(n2.ToUpper());
-                                    x.AppendChild(x2).Attributes.Append(CIDDOCUMENTOREPORTEPAGINA);
+                                    x.AppendChild(x2).Attributes.Append(atributo);
                                     bandera = 1;
                                     return;
                                 }
@@ -360,7 +355,7 @@ namespace Reporting.Com.Reporting
                             XmlElement x = reporteXML_AT.CreateElement("MGW10010");
                             reporteXML_AT.DocumentElement.AppendChild(x);
                             XmlElement x2 = reporteXML_AT.CreateElement(n2.ToUpper());
-                            x.AppendChild(x2).Attributes.Append(CIDDOCUMENTOREPORTEPAGINA);
+                            x.AppendChild(x2).Attributes.Append(atributo);
                         }
                         catch { }
                     }
@@ -375,14 +370,14 @@ namespace Reporting.Com.Reporting
         /// </summary>
         public void rinsertanodo(XmlDocument reporteXML_AT, string n1, string n2, string n3, string n4, string campo, string valor)
         {
-            System.Xml.XmlAttribute CIDDOCUMENTOREPORTEPAGINA = reporteXML_AT.CreateAttribute(campo);
-            CIDDOCUMENTOREPORTEPAGINA.Value = valor;
+            System.Xml.XmlAttribute atributo = reporteXML_AT.CreateAttribute(campo);
+            atributo.Value = valor;
             int bandera = 0;
             if (n1.ToUpper() == "MGW10010")
             {
                 if (n2 == "" && n3 == "" && n4 == "")
                 {
-                    reporteXML_AT.DocumentElement.Attributes.Append(CIDDOCUMENTOREPORTEPAGINA);
+                    reporteXML_AT.DocumentElement.Attributes.Append(atributo);
                     return;
                 }
                 foreach (XmlNode x in reporteXML_AT.DocumentElement.FirstChild.ChildNodes)
@@ -392,13 +387,13 @@ namespace Reporting.Com.Reporting
                         // With only n2 given, the matching element receives the attribute.
                         if (n3 == "" && n4 == "")
                         {
-                            x.Attributes.Append(CIDDOCUMENTOREPORTEPAGINA);
+                            x.Attributes.Append(atributo);
                             return;
                         }
                         foreach (XmlNode child in x.ChildNodes)
                             if (child.Name.ToUpper() == n3.ToUpper() && n4 == "")
                             {
-                                child.Attributes.Append(CIDDOCUMENTOREPORTEPAGINA);
+                                child.Attributes.Append(atributo);
                                 bandera = 1;
                                 return;
                             }
@@ -407,7 +402,7 @@ namespace Reporting.Com.Reporting
                             try
                             {
                                 XmlElement x3 = reporteXML_AT.CreateElement(n3.ToUpper());
-                                x.AppendChild(x3).Attributes.Append(CIDDOCUMENTOREPORTEPAGINA);
+                                x.AppendChild(x3).Attributes.Append(atributo);
                             }
                             catch { }
                         }
