@@ -34,17 +34,15 @@ namespace Reporting.Com.Reporting
             string strtotales = "", strsqlstrpath = "";
             int blvolvemos = 0;
             string strtabla = "";
-            string[] arraystrpath;
-            arraystrpath = strpath.Split(',');
+            string[] arraystrpath = strpath.Split(',');
             // This is the number of comma-separated items minus one, because the path string
             // always ends with a trailing comma. For example, "p1,A,p2,B," splits into 5 items, so
             // numerostrpath is 4 and the loops visit pairs 0 and 2.
-            int numerostrpath = (strpath.Split(',')).Length - 1;
+            int numerostrpath = arraystrpath.Length - 1;
             int numerosTabla = 0;
             string strscan = "";
             int blcaracter = 0;
-            string[] arraystrpath_tdoc;
-            arraystrpath_tdoc = cam_salida_tdoc.Split(',');
+            string[] arraystrpath_tdoc = cam_salida_tdoc.Split(',');
             XmlDocument tdocumentoXMLxmldic = new XmlDocument();
             tdocumentoXMLxmldic.XmlResolver = null;
 
@@ -105,9 +103,7 @@ namespace Reporting.Com.Reporting
                     }
                     else
                     {
-                        byte[] bytesCompac;
-
-                        bytesCompac =
+                        byte[] bytesCompac =
                             new AdminpaqSDKServicesClient().getXMLDocumento(sessionSolver, idDoctoSolver, strsqlstrpath, ref strvalor);
 
                         using (MemoryStream ms = new MemoryStream(bytesCompac))
@@ -227,7 +223,6 @@ namespace Reporting.Com.Reporting
                             strregresantrib = "◄" + strregresantrib;
                         }
 
-                        strvalor = "";
                         strvalor = nod.GetAttribute(strtabla);
 
                         // The attribute is tried with the name as given, then in lowercase, then
@@ -656,8 +651,7 @@ namespace Reporting.Com.Reporting
             string path = "";
             string[] arraypath;
             string CFD = "";
-            string[] p_str;
-            p_str = str.Split(',');
+            string[] p_str = str.Split(',');
             tdoc_campos = "";
             foreach (string valor in p_str)
             {
@@ -865,9 +859,7 @@ namespace Reporting.Com.Reporting
         public string mOrdenaNodoDetalleNominas(string adato, List<int> alstOrden)
         {
             string[] arrInfo = new string[alstOrden.Count];
-            string[] arrDatosDetalle = null;
-
-            arrDatosDetalle = adato.Replace("◄", "").Replace("►", "").Split('↕');
+            string[] arrDatosDetalle = adato.Replace("◄", "").Replace("►", "").Split('↕');
 
             int i = 0;
 
@@ -897,8 +889,6 @@ namespace Reporting.Com.Reporting
                 if (Globals.dicSessions[guidSession].sistemaPAQ == (int)Sistemas.enumSistemasSAACI.SAACI_NOM &&
                     atDocumentoCompac != null && atDocumentoCompac != "")
                 {
-                    // This XPath is overwritten before use by the namespaced version below.
-                    string strXPath = "[local-name()='Addendas']/*[local-name()='MGW10010']/*[local-name()='CFDCONCEPTOS']";
                     string strPClave = "", strDclave = "", strPClaves = "", strDClaves = "";
                     string[] arrPclave = null, arrDclave = null;
                     string strPCtmp = "", strDCtmp = "";
@@ -908,7 +898,7 @@ namespace Reporting.Com.Reporting
 
                     XmlNamespaceManager namespaces = new XmlNamespaceManager(reporteXML_AT.NameTable);
                     namespaces.AddNamespace("a", "http://tempuri.org/XMLSchema.xsd");
-                    strXPath = "//a:Addendas/a:MGW10010/a:CFDCONCEPTOS";
+                    string strXPath = "//a:Addendas/a:MGW10010/a:CFDCONCEPTOS";
 
                     foreach (XmlElement concXML in reporteXML_AT.SelectNodes(strXPath, namespaces))
                     {
@@ -997,7 +987,6 @@ namespace Reporting.Com.Reporting
                             }
 
                             blvuelta1 = 0;
-                            blvuelta1 = 0;
                             blvuelta2 = 0;
                             blvuelta3 = 0;
                             foreach (string adat in arrDCtmp)
@@ -1061,7 +1050,7 @@ namespace Reporting.Com.Reporting
         {
             int intRow = 0;
             int intCols = 0;
-            string strCualquiera = "", strvalorSalida = "";
+            string strCamposQuitados = "", strvalorSalida = "";
             string strSQLProps = ""; //Usado para ir concatenando las propiedades 
             //para la unión de dataset en AT
             string str2 = str;
@@ -1077,7 +1066,7 @@ namespace Reporting.Com.Reporting
             {
 
                 // Attribute names taken from the report XML are removed from str, so fields the
-                // database does not know are never requested. strCualquiera remembers the names
+                // database does not know are never requested. strCamposQuitados remembers the names
                 // already removed.
                 foreach (System.Xml.XmlNode n in reporteXML_AT.DocumentElement.ChildNodes)
                 {
@@ -1088,10 +1077,10 @@ namespace Reporting.Com.Reporting
 
                         strSQLProps = strSQLProps + ",";
 
-                        if (!existeCampoEnRDl(strSQLProps, strCualquiera))
+                        if (!existeCampoEnRDl(strSQLProps, strCamposQuitados))
                         {
                             str = str.Replace(strSQLProps, "");
-                            strCualquiera += strSQLProps;
+                            strCamposQuitados += strSQLProps;
                         }
                     }
 
@@ -1108,10 +1097,10 @@ namespace Reporting.Com.Reporting
 
                             strSQLProps = "MGW10010." + strSQLProps + ",";
 
-                            if (!existeCampoEnRDl(strSQLProps, strCualquiera))
+                            if (!existeCampoEnRDl(strSQLProps, strCamposQuitados))
                             {
                                 str = str.Replace(strSQLProps, "");
-                                strCualquiera += strSQLProps;
+                                strCamposQuitados += strSQLProps;
                             }
                         }
 
@@ -1125,10 +1114,10 @@ namespace Reporting.Com.Reporting
 
                                 strSQLProps = "MGW10010.MGW10008." + strSQLProps + ",";
 
-                                if (!existeCampoEnRDl(strSQLProps, strCualquiera))
+                                if (!existeCampoEnRDl(strSQLProps, strCamposQuitados))
                                 {
                                     str = str.Replace(strSQLProps, "");
-                                    strCualquiera += strSQLProps;
+                                    strCamposQuitados += strSQLProps;
                                 }
                             }
                         }
@@ -1209,7 +1198,7 @@ namespace Reporting.Com.Reporting
                 arrvalorSalida = mOrdenaDetalleNominas(arrvalorSalida, array, reporteXML_AT, atDocumentoCompac);
 
                 string strvalor = "", campo = "";
-                string[] str2000;
+                string[] partes;
                 foreach (string n in arrvalorSalida)
                 {
                     // The field list ends with an empty entry, which stops the loop before it runs
@@ -1217,20 +1206,20 @@ namespace Reporting.Com.Reporting
                     if (array[intCols] == "")
                         break;
                     strvalor = "";
-                    str2000 = array[intCols].Split('.');
-                    campo = str2000[str2000.Length - 1];
-                    for (int j = 0; j < str2000.Length - 1; j++)
-                        strvalor = strvalor + str2000[j] + "/";
+                    partes = array[intCols].Split('.');
+                    campo = partes[partes.Length - 1];
+                    for (int j = 0; j < partes.Length - 1; j++)
+                        strvalor = strvalor + partes[j] + "/";
                     // Everything before the last '.' becomes the node path. For example,
                     // "MGW10010.MGW10008.TOTAL" becomes the path "MGW10010/MGW10008" with
                     // attribute "TOTAL".
                     strvalor = strvalor.Substring(0, strvalor.Length - 1);
 
                     string[] array2 = strvalor.Split('/');
-                    int xy = array2.Length - 1;
+                    int nivel = array2.Length - 1;
 
                     strvalor = "/" + strvalor;
-                    strvalor = cambiaPalabras(array2[array2.Length - 1], strvalor, xy);
+                    strvalor = cambiaPalabras(array2[array2.Length - 1], strvalor, nivel);
 
                     intRow = 0;
 
@@ -1283,15 +1272,15 @@ namespace Reporting.Com.Reporting
             return valor;
         }
 
-        public string mcambia_a_BDD(string str2)
+        public string mcambia_a_BDD(string campo)
         {
             string valor = "";
-            string strconpuntocampo = str2;
+            string strconpuntocampo = campo;
             string str = "";
             string valorDevolver = "";
-            if (str2.ToUpper().Contains(".CFD"))
+            if (campo.ToUpper().Contains(".CFD"))
             {
-                str = str2.ToUpper();
+                str = campo.ToUpper();
                 // Collects the text after the last '.'. For example, "A.CFDTOTALES.TOTAL" gives
                 // "TOTAL".
                 for (int n = str.Length; str[n - 1] != '.'; n--) //desde el ultimo caracter hasta el ultimo '.' toma caracteres
