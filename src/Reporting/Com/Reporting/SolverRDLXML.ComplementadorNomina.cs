@@ -36,9 +36,7 @@ namespace Reporting.Com.Reporting
             string rootPath = ConfigurationManager.AppSettings["ReportingPath"];
             rootPath = mRegresaRutaReporte(rootPath, areporte);
             reporteXML.Load(rootPath);
-            XmlNode node = null;
-
-            node = reporteXML.SelectSingleNode("/Report/Custom/RenglonesDetalle");
+            XmlNode node = reporteXML.SelectSingleNode("/Report/Custom/RenglonesDetalle");
             if (node != null)
             {
                 Globals.RenglonesDetalle = node.InnerText;
@@ -131,8 +129,7 @@ namespace Reporting.Com.Reporting
         /// </summary>
         System.Xml.XmlNodeList buscaNodos(ref string xPath, System.Xml.XmlNode nodo)
         {
-            System.Xml.XmlNodeList nodos = null;
-            nodos = nodo.SelectNodes(xPath);
+            System.Xml.XmlNodeList nodos = nodo.SelectNodes(xPath);
             if (nodos.Count > 0)
             {
                 return nodos;
@@ -157,15 +154,15 @@ namespace Reporting.Com.Reporting
         XmlNodeList ManageNodes(String completePath, XmlDocument reporteXML_AT,
            XmlNode ndo)
         {
-            String revPath2 = completePath;
+            String originalPath = completePath;
             XmlNodeList sNodeList = buscaNodos(ref completePath, ndo);
-            if (completePath != revPath2)
+            if (completePath != originalPath)
             {
-                String nodeName = getNodeNameToInsert(revPath2, completePath);
+                String nodeName = getNodeNameToInsert(originalPath, completePath);
 
                 addNodes(sNodeList, reporteXML_AT, nodeName);
 
-                sNodeList = ManageNodes(revPath2, reporteXML_AT, ndo);
+                sNodeList = ManageNodes(originalPath, reporteXML_AT, ndo);
             }
             return sNodeList;
         }
@@ -198,36 +195,36 @@ namespace Reporting.Com.Reporting
         /// characters, such as "./", before it is compared. An empty result makes addNodes add
         /// nothing.
         /// </summary>
-        String getNodeNameToInsert(String completePath, String nodeName)
+        String getNodeNameToInsert(String completePath, String existingPath)
         {
-            String auxiliar = "";
-            if (completePath.Length != nodeName.Length)
+            String nameToInsert = "";
+            if (completePath.Length != existingPath.Length)
             {
                 String[] auxPath = completePath.Split('/');
-                nodeName = nodeName.Substring(2);
+                existingPath = existingPath.Substring(2);
 
-                String[] rPath = nodeName.Split('/');
+                String[] rPath = existingPath.Split('/');
                 for (int j = 0; j < rPath.Length; j++)
                 {
                     for (int i = 0; i < auxPath.Length; i++)
                     {
                         if (auxPath[i] == rPath[j] && i + 1 < auxPath.Length)
                         {
-                            auxiliar = getNodeName(auxPath[i + 1]);
+                            nameToInsert = getNodeName(auxPath[i + 1]);
                         }
                     }
                 }
             }
-            return auxiliar;
+            return nameToInsert;
         }
 
-        String createLocalNameXPath(String path, Char mander)
+        String createLocalNameXPath(String path, Char separador)
         {
             if (path[0] == '/')
             {
                 path = path.Substring(1);
             }
-            String[] rPath = path.Split(mander);
+            String[] rPath = path.Split(separador);
 
             String localXpath = ".";
             foreach (String p in rPath)
@@ -276,11 +273,11 @@ namespace Reporting.Com.Reporting
                 {
                     g1 = Regex.Replace(g, "[^/]+$", "Caracteristica");
                 }
-                else if ((funciones == "LOTE"))
+                else if (funciones == "LOTE")
                 {
                     g1 = Regex.Replace(g, "[^/]+$", "Lote");
                 }
-                else if ((funciones == "PEDIMENTO"))
+                else if (funciones == "PEDIMENTO")
                 {
                     g1 = Regex.Replace(g, "[^/]+$", "Pedimento");
                 }
@@ -335,9 +332,8 @@ namespace Reporting.Com.Reporting
         private void addItem(String itemValue, String path, String outName)
         {
 
-            String revPath2 = path;
             XmlNode ndo = reporteXML_AT.SelectSingleNode("./*[local-name()='Addendas']").ParentNode;
-            ManageNodes(revPath2, reporteXML_AT, ndo);
+            ManageNodes(path, reporteXML_AT, ndo);
             addAtribute(reporteXML_AT.SelectSingleNode(path), outName, itemValue);
 
         }
@@ -354,11 +350,10 @@ namespace Reporting.Com.Reporting
 
         private void checkResultNode(XmlNode nodeOrigen, XmlNode rule)
         {
-            String nameSalidaAtributo = rule.Attributes["Regla"].Value;
-            switch (nameSalidaAtributo)
+            String opcion = rule.Attributes["Regla"].Value;
+            switch (opcion)
             {
                 case "N":
-                    String pathAux = "";
                     if (rule.Attributes["Contador"].Value != "")
                     {
                         addTotalesItem(rule.Attributes["Contador"].Value, "0");
@@ -367,7 +362,7 @@ namespace Reporting.Com.Reporting
                     int value;
                     int.TryParse(totales[rule.Attributes["Contador"].Value], out value);
 
-                    pathAux = rule.Attributes["Ruta"].Value.Replace("[i]", "[" + (++value).ToString() + "]");
+                    String pathAux = rule.Attributes["Ruta"].Value.Replace("[i]", "[" + (++value).ToString() + "]");
 
                     this.addItem(nodeOrigen.LocalName, pathAux, rule.Attributes["NombreSalida"].Value);
                     break;
@@ -389,7 +384,6 @@ namespace Reporting.Com.Reporting
             switch (opcion)
             {
                 case "C":
-                    String pathAux = "";
                     if (rule.Attributes["Contador"].Value != "")
                     {
                         addTotalesItem(rule.Attributes["Contador"].Value, "0");
@@ -403,7 +397,7 @@ namespace Reporting.Com.Reporting
                     // index 1-based; the stored counter moves only in aumentaContador.
                     int.TryParse(totales[rule.Attributes["Contador"].Value], out value);
 
-                    pathAux = rule.Attributes["Ruta"].Value.Replace("[i]", "[" + (++value).ToString() + "]");
+                    String pathAux = rule.Attributes["Ruta"].Value.Replace("[i]", "[" + (++value).ToString() + "]");
                     this.addItem(item.Value, pathAux, rule.Attributes["NombreSalida"].Value);
 
                     if (rule.Attributes["Totalizar"].Value != "")
@@ -510,11 +504,11 @@ namespace Reporting.Com.Reporting
                 XmlNode ruleNode = xmlRulesDictionary.SelectSingleNode(fatherPath);
                 if (ruleNode != null)
                 {
-                    conta = ruleNode.Attributes["Contador"].Value != "" ? ruleNode.Attributes["Contador"].Value : "" ;
-                            // An empty ImprimeZero means the attribute is always written.
-                            // Otherwise the listed attributes on the same node decide whether it
-                            // is written.
-                            if (ruleNode.Attributes["ImprimeZero"].Value == "" || this.validateZero(ruleNode.Attributes["ImprimeZero"].Value, doctoOrig, parametros))
+                    conta = ruleNode.Attributes["Contador"].Value;
+                    // An empty ImprimeZero means the attribute is always written.
+                    // Otherwise the listed attributes on the same node decide whether it
+                    // is written.
+                    if (ruleNode.Attributes["ImprimeZero"].Value == "" || this.validateZero(ruleNode.Attributes["ImprimeZero"].Value, doctoOrig, parametros))
                     {
                         process = true;
                         if (ruleNode.Attributes["Regla"].Value == "")
@@ -597,9 +591,8 @@ namespace Reporting.Com.Reporting
 
         private void processFinalValues(XmlNode node, Dictionary<string, string> values)
         {
-            String revPath2 = node.Attributes["Ruta"].Value;
             XmlNode ndo = reporteXML_AT.SelectSingleNode("./*[local-name()='Addendas']").ParentNode;
-            ManageNodes(revPath2, reporteXML_AT, ndo);
+            ManageNodes(node.Attributes["Ruta"].Value, reporteXML_AT, ndo);
             String val = "";
             foreach (String v in values.Values)
             {
