@@ -1316,7 +1316,7 @@ namespace Reporting.Com.Reporting
             try
             {
                 string[] llaves = dato.Value.Split(separador);
-                string reslt = "";
+                string resultado = "";
                 // Each catalogue file is loaded once and then cached in the concurrent dictionary.
                 // It is cached only once loaded, so no thread finds it empty and a failed load is
                 // tried again; when two threads race, the copy cached first is kept.
@@ -1334,14 +1334,14 @@ namespace Reporting.Com.Reporting
                     XmlNode xmlNode = diccionariosTraduccionConcurrent[nombreCat].DocumentElement.SelectSingleNode("./record[@" + llave + " = '" + llaveActual.TrimStart().TrimEnd() + "']");
                     if (xmlNode != null)
                     {
-                        reslt += xmlNode.FirstChild.InnerText + ",";
+                        resultado += xmlNode.FirstChild.InnerText + ",";
                     }
                 }
                 // The last comma is removed only when it is the final character, so a description
                 // ending in a comma loses that comma too.
-                if (reslt.Length > 0 && reslt !="")
+                if (resultado.Length > 0)
                 {
-                    dato.Value = reslt[reslt.Length - 1].Equals(',') ? reslt.Substring(0, reslt.Length - 1) : reslt;
+                    dato.Value = resultado[resultado.Length - 1].Equals(',') ? resultado.Substring(0, resultado.Length - 1) : resultado;
                 }
                 
             }
@@ -1354,17 +1354,17 @@ namespace Reporting.Com.Reporting
             }
         }
         [Obsolete("Obsoleto. Sustituido su uso por nueva version de resuleveCatalogos")]
-        private void proccessComplexKey(ref Dictionary<string,string> reult, string xmlRules ,string key, string value) 
+        private void proccessComplexKey(ref Dictionary<string,string> result, string xmlRules ,string key, string value) 
         {
-            XmlDocument xmDocumentValoues = new XmlDocument();
-            xmDocumentValoues.Load(ConfigurationManager.AppSettings["ReportingPath"] + "\\catalogos\\" + xmlRules);
+            XmlDocument xmlDocumentValues = new XmlDocument();
+            xmlDocumentValues.Load(ConfigurationManager.AppSettings["ReportingPath"] + "\\catalogos\\" + xmlRules);
             String xPathCatalogoNuevo = "/*[local-name()='Values']/*[local-name()='record'][@" + key + "='" + value + "']";
             // SelectSingleNode returns null when no record has this key value, and reading
             // ChildNodes on null throws. Every child of the record is added to the result under
             // its element name. A name already present in the dictionary makes Add throw.
-            foreach (XmlNode node in xmDocumentValoues.SelectSingleNode(xPathCatalogoNuevo).ChildNodes)
+            foreach (XmlNode node in xmlDocumentValues.SelectSingleNode(xPathCatalogoNuevo).ChildNodes)
             {
-                reult.Add(node.Name, node.InnerText);           
+                result.Add(node.Name, node.InnerText);           
             }
         }
         [Obsolete("Obsoleto. Sustituido su uso por nueva version de resuleveCatalogos")]

@@ -24,7 +24,7 @@ namespace Reporting.Com.Reporting
                 string extrax = (string.IsNullOrEmpty(extra1) ? "" : extra1 + ":" + lcontador + ",");
                 this.rProcesaDiccionario(aTipo, aAtributo, LinDetalle + extrax, reporteXML_AT, lcontador, "", "");
                 lcontador++;
-            };
+            }
             // Returns the next free row index so callers can chain several detail blocks without
             // overlapping rows.
             return lcontador;
@@ -316,7 +316,7 @@ namespace Reporting.Com.Reporting
                     i++;
                 }
             }
-            catch { };
+            catch { }
             return resultado;
         }
 
@@ -337,7 +337,7 @@ namespace Reporting.Com.Reporting
                     i++;
                 }
             }
-            catch { };
+            catch { }
             return resultado;
         }
 
@@ -391,16 +391,15 @@ namespace Reporting.Com.Reporting
                     DiccionarioCampos.Clear();
                     if (lnumLinea < listaProv.Count)
                         aValor += "\r\n";
-                };
+                }
             }
-            catch { };
+            catch { }
             return aValor;
         }
 
         private string ObtieneComplementoFormateado(string aFormato, Dictionary<string, string> aDiccionarioCampos)
         {
-            string lCadena = "";
-            lCadena = aFormato;
+            string lCadena = aFormato;
             foreach (var item in aDiccionarioCampos)
             {
                 // Word boundaries keep a key such as "Rfc_subst" from matching inside a longer
@@ -442,7 +441,7 @@ namespace Reporting.Com.Reporting
             j = aValor.LastIndexOf("/");
             aValor = aValor.Substring(0, j);
             j++;
-            string ultido = aRuta.Substring(j, aRuta.Length - j);
+            string ultimoNodo = aRuta.Substring(j, aRuta.Length - j);
             XmlNodeList lista_n1 = aDocumento.SelectNodes(aValor);
             foreach (XmlNode nodo_n1 in lista_n1)
             {
@@ -466,10 +465,10 @@ namespace Reporting.Com.Reporting
                                 if (nodo_n3.HasChildNodes)
                                 {
                                     XmlNodeList lista_n4 = nodo_n3.SelectNodes(nodo_n3.FirstChild.Name);
-                                    foreach (XmlElement lvalxyz in lista_n4)
+                                    foreach (XmlElement nodo_n4 in lista_n4)
                                     {
                                         cont_n2++;
-                                        texto_prov += lvalxyz.GetAttribute(aAtributo);
+                                        texto_prov += nodo_n4.GetAttribute(aAtributo);
                                         // The outer test is redundant with the inner one, so "^ "
                                         // is added only between values of the same group.
                                         if (cont_n2 < lista_n4.Count || cont_n3 < lista_n2.Count)
@@ -515,7 +514,7 @@ namespace Reporting.Com.Reporting
             j = aValor.LastIndexOf("/");
             aValor = aValor.Substring(0, j);
             j++;
-            string ultido = aRuta.Substring(j, aRuta.Length - j);
+            string ultimoNodo = aRuta.Substring(j, aRuta.Length - j);
             XmlNodeList lista_n1 = aDocumento.SelectNodes(aValor);
             foreach (XmlNode nodo_n1 in lista_n1)
             {
@@ -536,10 +535,10 @@ namespace Reporting.Com.Reporting
                                 if (nodo_n3.HasChildNodes)
                                 {
                                     XmlNodeList lista_n4 = nodo_n3.SelectNodes(nodo_n3.FirstChild.Name);
-                                    foreach (XmlElement lvalxyz in lista_n4)
+                                    foreach (XmlElement nodo_n4 in lista_n4)
                                     {
                                         cont_n2++;
-                                        texto_prov += lvalxyz.GetAttribute(aAtributo);
+                                        texto_prov += nodo_n4.GetAttribute(aAtributo);
                                         // Unlike the "detpqserie" variant, values are joined with
                                         // ", ". A separator is also added after the last value of
                                         // a group while more second-level groups follow.
@@ -571,7 +570,7 @@ namespace Reporting.Com.Reporting
         {
             string aValor = "";
             string texto_prov = "";
-            string ultido = "";
+            string ultimoNodo = "";
             int cont_n1 = 0;
             int cont_n2 = 0;
             int j = 0;
@@ -582,7 +581,7 @@ namespace Reporting.Com.Reporting
             j = aValor.LastIndexOf("/");
             aValor = aValor.Substring(0, j);
             j++;
-            ultido = aRuta.Substring(j, aRuta.Length - j);
+            ultimoNodo = aRuta.Substring(j, aRuta.Length - j);
             XmlNodeList lista_n1 = aDocumento.SelectNodes(aValor);
             // Iterating as XmlElement throws InvalidCastException if the parent XPath selects
             // non-element nodes.
@@ -592,7 +591,7 @@ namespace Reporting.Com.Reporting
                 cont_n2 = 0;
                 if (nodo_n1.HasChildNodes)
                 {
-                    XmlNodeList lista_n2 = nodo_n1.SelectNodes(ultido);
+                    XmlNodeList lista_n2 = nodo_n1.SelectNodes(ultimoNodo);
                     foreach (XmlElement nodo_n2 in lista_n2)
                     {
                         cont_n2++;

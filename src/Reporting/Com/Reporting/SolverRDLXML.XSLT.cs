@@ -168,12 +168,12 @@ namespace Reporting.Com.Reporting
         /// <summary>
         /// Método para procesar documento XML.
         /// </summary>
-        private void processDocument(string XSLTToPrcess, XmlDocument reportecfdi)
+        private void processDocument(string XSLTToProcess, XmlDocument reportecfdi)
         {
             try
             {
                 XmlDocument xdocXSLT = new XmlDocument();
-                xdocXSLT.LoadXml(GetResourceTextFile(XSLTToPrcess));
+                xdocXSLT.LoadXml(GetResourceTextFile(XSLTToProcess));
                 // On success reporteXML_AT is fully replaced. On any failure it keeps its previous
                 // content, and only the message is logged.
                 reporteXML_AT.LoadXml(XSLTransform(reportecfdi, xdocXSLT));
