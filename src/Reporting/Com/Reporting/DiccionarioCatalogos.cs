@@ -55,7 +55,7 @@ namespace Reporting.Com.Reporting
                 foreach (string linea in lineas)
                 {
                     int indicePrincipio = linea.IndexOf(':',linea.IndexOf(atributo));
-                    string valorAtributo = linea.Substring(indicePrincipio + 2, linea.IndexOf(',', indicePrincipio) - indicePrincipio - 2).ToString();
+                    string valorAtributo = linea.Substring(indicePrincipio + 2, linea.IndexOf(',', indicePrincipio) - indicePrincipio - 2);
                     cadenaResp += cadenaResp == string.Empty ? string.Empty : "\r\n";
                     cadenaResp += diccionario != null && diccionarioElemento.ContainsKey(valorAtributo) ? linea.Replace(atributo + ": " + valorAtributo, atributo + ":" + diccionarioElemento[valorAtributo]) : linea;
                 }
@@ -77,7 +77,7 @@ namespace Reporting.Com.Reporting
             if (cadena != string.Empty && atributo != string.Empty)
             {
                 int indicePrincipio = cadena.IndexOf(':', cadena.IndexOf(atributo));
-                string valorAtributo = cadena.Substring(indicePrincipio + 2, cadena.IndexOf(',', indicePrincipio) - indicePrincipio - 2).ToString();
+                string valorAtributo = cadena.Substring(indicePrincipio + 2, cadena.IndexOf(',', indicePrincipio) - indicePrincipio - 2);
                 cadena = diccionario != null && diccionarioElemento.ContainsKey(valorAtributo) ? cadena.Replace(atributo + ": " + valorAtributo, atributo + ":" + diccionarioElemento[valorAtributo]) : cadena;
                 
             }

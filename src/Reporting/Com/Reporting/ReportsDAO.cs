@@ -13,13 +13,11 @@ namespace Reporting.Com.Reporting
     {
         public List<FileExtInfo> GetReports()
         {
-            List<FileExtInfo> list = new List<FileExtInfo>();
             return Files.getFilesFromBaseDir(ConfigurationManager.AppSettings["ReportingPath"], "*.rdl");
         }
 
         public List<FileExtInfo> GetReports(int aplicacion)
         {
-            List<FileExtInfo> list = new List<FileExtInfo>();
             // The index must be between 0 and 6, or the array lookup throws; index 0 maps to an
             // empty segment, so it reads the base folder itself.
             return Files.getFilesFromBaseDir(Path.Combine(ConfigurationManager.AppSettings["ReportingPath"], Globals.rutaSistemaPAQ[aplicacion]), "*.rdl");
@@ -90,7 +88,7 @@ namespace Reporting.Com.Reporting
                 returnStatus = SaveImage(report, name);
             }
             else if (IsInsideFolder(ConfigurationManager.AppSettings["ReportingPath"] + @"\", name))
-            returnStatus = Files.FileSave(ConfigurationManager.AppSettings["ReportingPath"] + @"\" + name, report);
+                returnStatus = Files.FileSave(ConfigurationManager.AppSettings["ReportingPath"] + @"\" + name, report);
 
             return returnStatus;
         }
@@ -114,8 +112,6 @@ namespace Reporting.Com.Reporting
             {
                 // Invalid base64 throws here and is reported as false by the catch.
                 byte[] arrayBytes = System.Convert.FromBase64String(report);
-                MemoryStream memoryStream = new MemoryStream(arrayBytes, 0, arrayBytes.Length);
-                memoryStream.Write(arrayBytes, 0, arrayBytes.Length);
                 // The name is appended directly, so the ReportingPathTemp setting needs its own
                 // trailing separator for the containment check to hold.
                 string path = ConfigurationManager.AppSettings["ReportingPathTemp"];
@@ -132,7 +128,6 @@ namespace Reporting.Com.Reporting
                 FileStream fileStream = new FileStream(path + name, FileMode.Create, FileAccess.Write);
                 fileStream.Write(arrayBytes, 0, arrayBytes.Length);
                 fileStream.Close();
-                memoryStream.Close();
                 return true;
             }
             catch
