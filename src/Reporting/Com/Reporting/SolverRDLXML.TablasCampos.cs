@@ -9,8 +9,8 @@ namespace Reporting.Com.Reporting
     internal partial class SolverRDLXML
     {
         /// <summary>
-        /// Lists of field names gathered while a report definition is built. The shown code only
-        /// creates them and leaves them empty.
+        /// The forms dictionary as cargaDiccionario loads it: table, field and data path at the
+        /// same index describe one field.
         /// </summary>
         List<String> campo_tabl = new List<String>();
         List<String> campo_cfdi = new List<String>();
