@@ -1070,7 +1070,6 @@ namespace Reporting.Com.Reporting
                 // already removed.
                 foreach (System.Xml.XmlNode n in reporteXML_AT.DocumentElement.ChildNodes)
                 {
-                    intCols = 0;
                     for (intCols = 0; intCols < n.Attributes.Count; intCols++)
                     {
                         strSQLProps = n.Name + "." + n.Attributes[intCols].Name;
@@ -1087,9 +1086,7 @@ namespace Reporting.Com.Reporting
                     System.Xml.XmlNode subnode = null;
                     foreach (System.Xml.XmlNode node1 in n.ChildNodes)
                     {
-                        intCols = 0;
                         subnode = node1;
-                        intCols = 0;
 
                         for (intCols = 0; intCols < subnode.Attributes.Count; intCols++)
                         {
@@ -1107,7 +1104,6 @@ namespace Reporting.Com.Reporting
 
                         foreach (System.Xml.XmlNode node2 in subnode.ChildNodes)
                         {
-                            intCols = 0;
                             for (intCols = 0; intCols < node2.Attributes.Count; intCols++)
                             {
                                 strSQLProps = node2.Name + "." + node2.Attributes[intCols].Name;
