@@ -570,7 +570,6 @@ namespace Reporting.Com.Reporting
         {
             string aValor = "";
             string texto_prov = "";
-            string ultimoNodo = "";
             int cont_n1 = 0;
             int cont_n2 = 0;
             int j = 0;
@@ -581,7 +580,7 @@ namespace Reporting.Com.Reporting
             j = aValor.LastIndexOf("/");
             aValor = aValor.Substring(0, j);
             j++;
-            ultimoNodo = aRuta.Substring(j, aRuta.Length - j);
+            string ultimoNodo = aRuta.Substring(j, aRuta.Length - j);
             XmlNodeList lista_n1 = aDocumento.SelectNodes(aValor);
             // Iterating as XmlElement throws InvalidCastException if the parent XPath selects
             // non-element nodes.
